@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ContextSettings
+	{
+		protected internal static readonly ContextSettings parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ContextStream
+	{
+		protected internal static readonly ContextStream parentKeywords;
+	}
+}

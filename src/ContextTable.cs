@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ContextTable
+	{
+		protected internal static readonly ContextTable parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ContextTree
+	{
+		internal static readonly ContextTree parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ControlEventArgs
+	{
+		protected internal static readonly ControlEventArgs parentKeywords;
+	}
+}

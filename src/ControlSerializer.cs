@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ControlSerializer
+	{
+		protected internal static readonly ControlSerializer parentKeywords;
+	}
+}

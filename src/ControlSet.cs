@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ControlSet
+	{
+		internal static readonly ControlSet parentKeywords;
+	}
+}

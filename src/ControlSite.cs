@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ControlSite
+	{
+		internal static readonly ControlSite parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ControlTree
+	{
+		internal static readonly ControlTree parentKeywords;
+	}
+}

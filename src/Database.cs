@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class Database
+	{
+		internal static readonly Database parentKeywords;
+	}
+}

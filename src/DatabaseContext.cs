@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DatabaseContext
+	{
+		internal static readonly DatabaseContext parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DatabaseInfo
+	{
+		protected internal static readonly DatabaseInfo parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DatabaseInvoker
+	{
+		internal static readonly DatabaseInvoker parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DatabaseOptions
+	{
+		internal static readonly DatabaseOptions parentKeywords;
+	}
+}

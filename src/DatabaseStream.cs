@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DatabaseStream
+	{
+		internal static readonly DatabaseStream parentKeywords;
+	}
+}

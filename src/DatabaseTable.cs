@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DatabaseTable
+	{
+		protected internal static readonly DatabaseTable parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeploymentConverter
+	{
+		internal static readonly DeploymentConverter parentKeywords;
+	}
+}

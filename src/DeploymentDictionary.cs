@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeploymentDictionary
+	{
+		internal static readonly DeploymentDictionary parentKeywords;
+	}
+}

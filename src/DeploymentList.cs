@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeploymentList
+	{
+		internal static readonly DeploymentList parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeploymentSite
+	{
+		protected internal static readonly DeploymentSite parentKeywords;
+	}
+}

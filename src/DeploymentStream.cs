@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeploymentStream
+	{
+		internal static readonly DeploymentStream parentKeywords;
+	}
+}

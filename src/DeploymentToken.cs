@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeploymentToken
+	{
+		protected internal static readonly DeploymentToken parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeploymentTree
+	{
+		internal static readonly DeploymentTree parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class Device
+	{
+		internal static readonly Device parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeviceEditor
+	{
+		internal static readonly DeviceEditor parentKeywords;
+	}
+}

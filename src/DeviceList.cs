@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeviceList
+	{
+		protected internal static readonly DeviceList parentKeywords;
+	}
+}

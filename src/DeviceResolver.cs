@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeviceResolver
+	{
+		internal static readonly DeviceResolver parentKeywords;
+	}
+}

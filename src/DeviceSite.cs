@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DeviceSite
+	{
+		protected internal static readonly DeviceSite parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DialogDesigner
+	{
+		protected internal static readonly DialogDesigner parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DialogEventArgs
+	{
+		internal static readonly DialogEventArgs parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DialogQueue
+	{
+		internal static readonly DialogQueue parentKeywords;
+	}
+}

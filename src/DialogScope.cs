@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DialogScope
+	{
+		protected internal static readonly DialogScope parentKeywords;
+	}
+}

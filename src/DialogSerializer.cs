@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DialogSerializer
+	{
+		internal static readonly DialogSerializer parentKeywords;
+	}
+}

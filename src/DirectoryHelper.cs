@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DirectoryHelper
+	{
+		internal static readonly DirectoryHelper parentKeywords;
+	}
+}

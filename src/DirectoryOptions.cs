@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DirectoryOptions
+	{
+		protected internal static readonly DirectoryOptions parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DirectoryResolver
+	{
+		protected internal static readonly DirectoryResolver parentKeywords;
+	}
+}

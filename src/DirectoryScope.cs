@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DirectoryScope
+	{
+		internal static readonly DirectoryScope parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DirectorySerializer
+	{
+		protected internal static readonly DirectorySerializer parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DirectoryService
+	{
+		protected internal static readonly DirectoryService parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DiskInvoker
+	{
+		internal static readonly DiskInvoker parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DiskToken
+	{
+		internal static readonly DiskToken parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DiskType
+	{
+		protected internal static readonly DiskType parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DockingPaneContext
+	{
+		protected internal static readonly DockingPaneContext parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DockingPaneEditor
+	{
+		protected internal static readonly DockingPaneEditor parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DockingPaneHelper
+	{
+		internal static readonly DockingPaneHelper parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DockingPaneSerializer
+	{
+		protected internal static readonly DockingPaneSerializer parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DockingPaneService
+	{
+		protected internal static readonly DockingPaneService parentKeywords;
+	}
+}

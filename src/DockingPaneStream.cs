@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DockingPaneStream
+	{
+		internal static readonly DockingPaneStream parentKeywords;
+	}
+}

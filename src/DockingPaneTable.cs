@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DockingPaneTable
+	{
+		protected internal static readonly DockingPaneTable parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DockingPaneTree
+	{
+		internal static readonly DockingPaneTree parentKeywords;
+	}
+}

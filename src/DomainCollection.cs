@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DomainCollection
+	{
+		internal static readonly DomainCollection parentKeywords;
+	}
+}

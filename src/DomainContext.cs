@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DomainContext
+	{
+		internal static readonly DomainContext parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DomainDesigner
+	{
+		internal static readonly DomainDesigner parentKeywords;
+	}
+}

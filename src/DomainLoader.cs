@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DomainLoader
+	{
+		internal static readonly DomainLoader parentKeywords;
+	}
+}

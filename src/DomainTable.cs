@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DomainTable
+	{
+		internal static readonly DomainTable parentKeywords;
+	}
+}

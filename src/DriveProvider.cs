@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DriveProvider
+	{
+		internal static readonly DriveProvider parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DriveScope
+	{
+		internal static readonly DriveScope parentKeywords;
+	}
+}

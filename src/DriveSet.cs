@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class DriveSet
+	{
+		protected internal static readonly DriveSet parentKeywords;
+	}
+}

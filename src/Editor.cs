@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class Editor
+	{
+		protected internal static readonly Editor parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class EditorEditor
+	{
+		internal static readonly EditorEditor parentKeywords;
+	}
+}

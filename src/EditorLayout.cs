@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class EditorLayout
+	{
+		protected internal static readonly EditorLayout parentKeywords;
+	}
+}

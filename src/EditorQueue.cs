@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class EditorQueue
+	{
+		internal static readonly EditorQueue parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class EditorResolver
+	{
+		internal static readonly EditorResolver parentKeywords;
+	}
+}

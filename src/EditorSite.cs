@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class EditorSite
+	{
+		internal static readonly EditorSite parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class EditorTree
+	{
+		internal static readonly EditorTree parentKeywords;
+	}
+}

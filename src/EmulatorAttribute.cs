@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class EmulatorAttribute
+	{
+		internal static readonly EmulatorAttribute parentKeywords;
+	}
+}

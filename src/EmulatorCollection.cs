@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class EmulatorCollection
+	{
+		protected internal static readonly EmulatorCollection parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class EmulatorDictionary
+	{
+		internal static readonly EmulatorDictionary parentKeywords;
+	}
+}

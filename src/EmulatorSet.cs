@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class EmulatorSet
+	{
+		protected internal static readonly EmulatorSet parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FileAttribute
+	{
+		internal static readonly FileAttribute parentKeywords;
+	}
+}

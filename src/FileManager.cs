@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FileManager
+	{
+		protected internal static readonly FileManager parentKeywords;
+	}
+}

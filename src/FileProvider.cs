@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FileProvider
+	{
+		internal static readonly FileProvider parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class Form
+	{
+		internal static readonly Form parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FormFactory
+	{
+		internal static readonly FormFactory parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FormHelper
+	{
+		internal static readonly FormHelper parentKeywords;
+	}
+}

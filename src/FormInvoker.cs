@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FormInvoker
+	{
+		protected internal static readonly FormInvoker parentKeywords;
+	}
+}

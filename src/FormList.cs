@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FormList
+	{
+		internal static readonly FormList parentKeywords;
+	}
+}

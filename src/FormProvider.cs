@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FormProvider
+	{
+		protected internal static readonly FormProvider parentKeywords;
+	}
+}

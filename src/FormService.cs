@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FormService
+	{
+		protected internal static readonly FormService parentKeywords;
+	}
+}

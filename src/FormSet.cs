@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FormSet
+	{
+		internal static readonly FormSet parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class Function
+	{
+		protected internal static readonly Function parentKeywords;
+	}
+}

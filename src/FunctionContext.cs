@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FunctionContext
+	{
+		protected internal static readonly FunctionContext parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FunctionDesigner
+	{
+		internal static readonly FunctionDesigner parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FunctionInfo
+	{
+		protected internal static readonly FunctionInfo parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FunctionManager
+	{
+		internal static readonly FunctionManager parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class FunctionTree
+	{
+		protected internal static readonly FunctionTree parentKeywords;
+	}
+}

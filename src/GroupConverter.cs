@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class GroupConverter
+	{
+		protected internal static readonly GroupConverter parentKeywords;
+	}
+}

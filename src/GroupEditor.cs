@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class GroupEditor
+	{
+		protected internal static readonly GroupEditor parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class GroupEventArgs
+	{
+		protected internal static readonly GroupEventArgs parentKeywords;
+	}
+}

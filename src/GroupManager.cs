@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class GroupManager
+	{
+		internal static readonly GroupManager parentKeywords;
+	}
+}

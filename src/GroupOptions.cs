@@ -1,0 +1,15 @@
+namespace AcrylicWiFiDownloader
+{
+	public enum GroupOptions
+	{
+		parentKeywords,
+
+		previousSyncObject,
+
+		currentWindow,
+
+		namesPosition,
+
+		generatorDisposed = 255,
+	}
+}

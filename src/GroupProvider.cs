@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class GroupProvider
+	{
+		protected internal static readonly GroupProvider parentKeywords;
+	}
+}

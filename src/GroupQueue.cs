@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class GroupQueue
+	{
+		protected internal static readonly GroupQueue parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class GroupTree
+	{
+		internal static readonly GroupTree parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class IconContext
+	{
+		protected internal static readonly IconContext parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class IconInvoker
+	{
+		internal static readonly IconInvoker parentKeywords;
+	}
+}

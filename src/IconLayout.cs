@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class IconLayout
+	{
+		internal static readonly IconLayout parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class IconOptions
+	{
+		internal static readonly IconOptions parentKeywords;
+	}
+}

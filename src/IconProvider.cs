@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class IconProvider
+	{
+		internal static readonly IconProvider parentKeywords;
+	}
+}

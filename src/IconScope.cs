@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class IconScope
+	{
+		protected internal static readonly IconScope parentKeywords;
+	}
+}

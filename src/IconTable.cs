@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class IconTable
+	{
+		internal static readonly IconTable parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ImageAttribute
+	{
+		internal static readonly ImageAttribute parentKeywords;
+	}
+}

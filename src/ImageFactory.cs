@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ImageFactory
+	{
+		internal static readonly ImageFactory parentKeywords;
+	}
+}

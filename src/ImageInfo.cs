@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ImageInfo
+	{
+		protected internal static readonly ImageInfo parentKeywords;
+	}
+}

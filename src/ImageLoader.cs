@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ImageLoader
+	{
+		internal static readonly ImageLoader parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ImageQueue
+	{
+		internal static readonly ImageQueue parentKeywords;
+	}
+}

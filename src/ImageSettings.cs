@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ImageSettings
+	{
+		protected internal static readonly ImageSettings parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ImageStack
+	{
+		protected internal static readonly ImageStack parentKeywords;
+	}
+}

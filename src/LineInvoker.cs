@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class LineInvoker
+	{
+		protected internal static readonly LineInvoker parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class LineManager
+	{
+		protected internal static readonly LineManager parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class LineOptions
+	{
+		protected internal static readonly LineOptions parentKeywords;
+	}
+}

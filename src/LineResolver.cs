@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class LineResolver
+	{
+		protected internal static readonly LineResolver parentKeywords;
+	}
+}

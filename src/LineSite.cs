@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class LineSite
+	{
+		protected internal static readonly LineSite parentKeywords;
+	}
+}

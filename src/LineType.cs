@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class LineType
+	{
+		protected internal static readonly LineType parentKeywords;
+	}
+}

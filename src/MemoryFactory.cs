@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MemoryFactory
+	{
+		internal static readonly MemoryFactory parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MemoryLoader
+	{
+		internal static readonly MemoryLoader parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MemoryStack
+	{
+		internal static readonly MemoryStack parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MemoryTable
+	{
+		protected internal static readonly MemoryTable parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuDictionary
+	{
+		protected internal static readonly MenuDictionary parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuItemEventArgs
+	{
+		protected internal static readonly MenuItemEventArgs parentKeywords;
+	}
+}

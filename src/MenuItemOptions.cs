@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuItemOptions
+	{
+		internal static readonly MenuItemOptions parentKeywords;
+	}
+}

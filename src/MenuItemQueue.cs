@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuItemQueue
+	{
+		internal static readonly MenuItemQueue parentKeywords;
+	}
+}

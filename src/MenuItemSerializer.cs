@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuItemSerializer
+	{
+		internal static readonly MenuItemSerializer parentKeywords;
+	}
+}

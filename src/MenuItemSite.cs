@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuItemSite
+	{
+		internal static readonly MenuItemSite parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuItemType
+	{
+		internal static readonly MenuItemType parentKeywords;
+	}
+}

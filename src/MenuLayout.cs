@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuLayout
+	{
+		internal static readonly MenuLayout parentKeywords;
+	}
+}

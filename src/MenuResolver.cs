@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuResolver
+	{
+		internal static readonly MenuResolver parentKeywords;
+	}
+}

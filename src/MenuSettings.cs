@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuSettings
+	{
+		internal static readonly MenuSettings parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MenuTree
+	{
+		protected internal static readonly MenuTree parentKeywords;
+	}
+}

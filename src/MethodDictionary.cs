@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MethodDictionary
+	{
+		internal static readonly MethodDictionary parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MethodEventArgs
+	{
+		protected internal static readonly MethodEventArgs parentKeywords;
+	}
+}

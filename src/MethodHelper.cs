@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MethodHelper
+	{
+		protected internal static readonly MethodHelper parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MethodLoader
+	{
+		internal static readonly MethodLoader parentKeywords;
+	}
+}

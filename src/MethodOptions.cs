@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class MethodOptions
+	{
+		internal static readonly MethodOptions parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NetworkResolver
+	{
+		internal static readonly NetworkResolver parentKeywords;
+	}
+}

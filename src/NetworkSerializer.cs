@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NetworkSerializer
+	{
+		internal static readonly NetworkSerializer parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NetworkStream
+	{
+		internal static readonly NetworkStream parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NetworkTable
+	{
+		protected internal static readonly NetworkTable parentKeywords;
+	}
+}

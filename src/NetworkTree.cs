@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NetworkTree
+	{
+		protected internal static readonly NetworkTree parentKeywords;
+	}
+}

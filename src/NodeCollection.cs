@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NodeCollection
+	{
+		protected internal static readonly NodeCollection parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NodeLayout
+	{
+		protected internal static readonly NodeLayout parentKeywords;
+	}
+}

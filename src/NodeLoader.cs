@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NodeLoader
+	{
+		internal static readonly NodeLoader parentKeywords;
+	}
+}

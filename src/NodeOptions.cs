@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NodeOptions
+	{
+		protected internal static readonly NodeOptions parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NodeResolver
+	{
+		protected internal static readonly NodeResolver parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NodeStack
+	{
+		internal static readonly NodeStack parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NodeStream
+	{
+		protected internal static readonly NodeStream parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class NodeType
+	{
+		internal static readonly NodeType parentKeywords;
+	}
+}

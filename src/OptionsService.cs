@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class OptionsService
+	{
+		protected internal static readonly OptionsService parentKeywords;
+	}
+}

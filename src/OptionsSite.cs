@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class OptionsSite
+	{
+		protected internal static readonly OptionsSite parentKeywords;
+	}
+}

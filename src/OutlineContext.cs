@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class OutlineContext
+	{
+		protected internal static readonly OutlineContext parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class OutlineFactory
+	{
+		internal static readonly OutlineFactory parentKeywords;
+	}
+}

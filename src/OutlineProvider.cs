@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class OutlineProvider
+	{
+		protected internal static readonly OutlineProvider parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PackageFactory
+	{
+		internal static readonly PackageFactory parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PackageInfo
+	{
+		internal static readonly PackageInfo parentKeywords;
+	}
+}

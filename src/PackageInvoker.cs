@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PackageInvoker
+	{
+		protected internal static readonly PackageInvoker parentKeywords;
+	}
+}

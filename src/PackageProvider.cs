@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PackageProvider
+	{
+		protected internal static readonly PackageProvider parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PackageSerializer
+	{
+		internal static readonly PackageSerializer parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PackageSet
+	{
+		protected internal static readonly PackageSet parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PackageSettings
+	{
+		internal static readonly PackageSettings parentKeywords;
+	}
+}

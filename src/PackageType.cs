@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PackageType
+	{
+		protected internal static readonly PackageType parentKeywords;
+	}
+}

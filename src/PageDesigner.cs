@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PageDesigner
+	{
+		internal static readonly PageDesigner parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PageManager
+	{
+		internal static readonly PageManager parentKeywords;
+	}
+}

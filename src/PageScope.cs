@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PageScope
+	{
+		internal static readonly PageScope parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PaneDesigner
+	{
+		protected internal static readonly PaneDesigner parentKeywords;
+	}
+}

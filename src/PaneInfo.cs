@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PaneInfo
+	{
+		protected internal static readonly PaneInfo parentKeywords;
+	}
+}

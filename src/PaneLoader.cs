@@ -1,0 +1,9 @@
+namespace AcrylicWiFiDownloader
+{
+	/// <summary>
+	/// Represents the method that handles the event.
+	/// </summary>
+	/// <param name="sender">The sender.</param>
+	/// <param name="e">The e.</param>
+	internal delegate void PaneLoader(object sender, AssemblyType e);
+}

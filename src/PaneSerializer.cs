@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PaneSerializer
+	{
+		protected internal static readonly PaneSerializer parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PaneSettings
+	{
+		internal static readonly PaneSettings parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PaneType
+	{
+		protected internal static readonly PaneType parentKeywords;
+	}
+}

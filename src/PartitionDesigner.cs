@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PartitionDesigner
+	{
+		internal static readonly PartitionDesigner parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PartitionEditor
+	{
+		protected internal static readonly PartitionEditor parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PartitionEventArgs
+	{
+		internal static readonly PartitionEventArgs parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PartitionScope
+	{
+		internal static readonly PartitionScope parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PartitionSerializer
+	{
+		internal static readonly PartitionSerializer parentKeywords;
+	}
+}

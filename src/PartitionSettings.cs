@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PartitionSettings
+	{
+		protected internal static readonly PartitionSettings parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PathAttribute
+	{
+		internal static readonly PathAttribute parentKeywords;
+	}
+}

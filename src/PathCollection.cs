@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PathCollection
+	{
+		protected internal static readonly PathCollection parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PathInvoker
+	{
+		protected internal static readonly PathInvoker parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PathOptions
+	{
+		protected internal static readonly PathOptions parentKeywords;
+	}
+}

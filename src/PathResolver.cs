@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PathResolver
+	{
+		protected internal static readonly PathResolver parentKeywords;
+	}
+}

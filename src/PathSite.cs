@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PathSite
+	{
+		protected internal static readonly PathSite parentKeywords;
+	}
+}

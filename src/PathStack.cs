@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PathStack
+	{
+		protected internal static readonly PathStack parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PathTree
+	{
+		internal static readonly PathTree parentKeywords;
+	}
+}

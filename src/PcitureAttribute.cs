@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PcitureAttribute
+	{
+		protected internal static readonly PcitureAttribute parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PcitureHelper
+	{
+		protected internal static readonly PcitureHelper parentKeywords;
+	}
+}

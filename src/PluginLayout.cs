@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PluginLayout
+	{
+		protected internal static readonly PluginLayout parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PluginSite
+	{
+		internal static readonly PluginSite parentKeywords;
+	}
+}

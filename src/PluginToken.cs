@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class PluginToken
+	{
+		protected internal static readonly PluginToken parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class Process
+	{
+		protected internal static readonly Process parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProcessAttribute
+	{
+		internal static readonly ProcessAttribute parentKeywords;
+	}
+}

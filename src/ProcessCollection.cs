@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProcessCollection
+	{
+		protected internal static readonly ProcessCollection parentKeywords;
+	}
+}

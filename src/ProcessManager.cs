@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProcessManager
+	{
+		internal static readonly ProcessManager parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProcessResolver
+	{
+		protected internal static readonly ProcessResolver parentKeywords;
+	}
+}

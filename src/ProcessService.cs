@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProcessService
+	{
+		protected internal static readonly ProcessService parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProcessTree
+	{
+		internal static readonly ProcessTree parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProjectCollection
+	{
+		internal static readonly ProjectCollection parentKeywords;
+	}
+}

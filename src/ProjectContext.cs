@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProjectContext
+	{
+		internal static readonly ProjectContext parentKeywords;
+	}
+}

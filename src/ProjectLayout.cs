@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProjectLayout
+	{
+		protected internal static readonly ProjectLayout parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProjectList
+	{
+		protected internal static readonly ProjectList parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProjectSerializer
+	{
+		internal static readonly ProjectSerializer parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProjectTable
+	{
+		protected internal static readonly ProjectTable parentKeywords;
+	}
+}

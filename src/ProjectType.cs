@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ProjectType
+	{
+		protected internal static readonly ProjectType parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class QueueInfo
+	{
+		internal static readonly QueueInfo parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class QueueLayout
+	{
+		protected internal static readonly QueueLayout parentKeywords;
+	}
+}

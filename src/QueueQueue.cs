@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class QueueQueue
+	{
+		protected internal static readonly QueueQueue parentKeywords;
+	}
+}

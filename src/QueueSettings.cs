@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class QueueSettings
+	{
+		protected internal static readonly QueueSettings parentKeywords;
+	}
+}

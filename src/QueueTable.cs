@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class QueueTable
+	{
+		internal static readonly QueueTable parentKeywords;
+	}
+}

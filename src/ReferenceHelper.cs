@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ReferenceHelper
+	{
+		protected internal static readonly ReferenceHelper parentKeywords;
+	}
+}

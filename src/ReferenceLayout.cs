@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ReferenceLayout
+	{
+		protected internal static readonly ReferenceLayout parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ReferenceProvider
+	{
+		internal static readonly ReferenceProvider parentKeywords;
+	}
+}

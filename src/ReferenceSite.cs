@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ReferenceSite
+	{
+		internal static readonly ReferenceSite parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ReferenceToken
+	{
+		protected internal static readonly ReferenceToken parentKeywords;
+	}
+}

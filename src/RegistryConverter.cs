@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class RegistryConverter
+	{
+		internal static readonly RegistryConverter parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class RegistryEditor
+	{
+		protected internal static readonly RegistryEditor parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class RegistryProvider
+	{
+		protected internal static readonly RegistryProvider parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class RegistrySettings
+	{
+		internal static readonly RegistrySettings parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class Resource
+	{
+		internal static readonly Resource parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ResourceLoader
+	{
+		protected internal static readonly ResourceLoader parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ResourceResolver
+	{
+		internal static readonly ResourceResolver parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ResourceService
+	{
+		protected internal static readonly ResourceService parentKeywords;
+	}
+}

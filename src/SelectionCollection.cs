@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SelectionCollection
+	{
+		internal static readonly SelectionCollection parentKeywords;
+	}
+}

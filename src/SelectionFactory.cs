@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SelectionFactory
+	{
+		protected internal static readonly SelectionFactory parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SelectionInfo
+	{
+		protected internal static readonly SelectionInfo parentKeywords;
+	}
+}

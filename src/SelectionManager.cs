@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SelectionManager
+	{
+		internal static readonly SelectionManager parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SelectionService
+	{
+		internal static readonly SelectionService parentKeywords;
+	}
+}

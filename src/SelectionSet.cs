@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SelectionSet
+	{
+		protected internal static readonly SelectionSet parentKeywords;
+	}
+}

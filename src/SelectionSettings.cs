@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SelectionSettings
+	{
+		protected internal static readonly SelectionSettings parentKeywords;
+	}
+}

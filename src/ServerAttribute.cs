@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ServerAttribute
+	{
+		internal static readonly ServerAttribute parentKeywords;
+	}
+}

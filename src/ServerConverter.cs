@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ServerConverter
+	{
+		internal static readonly ServerConverter parentKeywords;
+	}
+}

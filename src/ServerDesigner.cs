@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ServerDesigner
+	{
+		protected internal static readonly ServerDesigner parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ServerLayout
+	{
+		protected internal static readonly ServerLayout parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class Solution
+	{
+		protected internal static readonly Solution parentKeywords;
+	}
+}

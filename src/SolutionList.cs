@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SolutionList
+	{
+		protected internal static readonly SolutionList parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SolutionResolver
+	{
+		internal static readonly SolutionResolver parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SolutionSerializer
+	{
+		protected internal static readonly SolutionSerializer parentKeywords;
+	}
+}

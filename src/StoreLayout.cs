@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StoreLayout
+	{
+		protected internal static readonly StoreLayout parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StoreList
+	{
+		protected internal static readonly StoreList parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StoreLoader
+	{
+		protected internal static readonly StoreLoader parentKeywords;
+	}
+}

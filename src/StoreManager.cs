@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StoreManager
+	{
+		internal static readonly StoreManager parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StoreProvider
+	{
+		protected internal static readonly StoreProvider parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StoreSite
+	{
+		internal static readonly StoreSite parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StoreStream
+	{
+		internal static readonly StoreStream parentKeywords;
+	}
+}

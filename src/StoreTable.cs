@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StoreTable
+	{
+		internal static readonly StoreTable parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StreamLoader
+	{
+		internal static readonly StreamLoader parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StreamProvider
+	{
+		internal static readonly StreamProvider parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StreamScope
+	{
+		internal static readonly StreamScope parentKeywords;
+	}
+}

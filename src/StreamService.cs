@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StreamService
+	{
+		internal static readonly StreamService parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StreamToken
+	{
+		protected internal static readonly StreamToken parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StreamType
+	{
+		internal static readonly StreamType parentKeywords;
+	}
+}

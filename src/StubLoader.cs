@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class StubLoader
+	{
+		protected internal static readonly StubLoader parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SymbolDesigner
+	{
+		internal static readonly SymbolDesigner parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SymbolLayout
+	{
+		protected internal static readonly SymbolLayout parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SymbolLoader
+	{
+		internal static readonly SymbolLoader parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class SymbolType
+	{
+		internal static readonly SymbolType parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class TemplateCollection
+	{
+		internal static readonly TemplateCollection parentKeywords;
+	}
+}

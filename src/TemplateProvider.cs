@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class TemplateProvider
+	{
+		protected internal static readonly TemplateProvider parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class TemplateResolver
+	{
+		internal static readonly TemplateResolver parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class TemplateScope
+	{
+		internal static readonly TemplateScope parentKeywords;
+	}
+}

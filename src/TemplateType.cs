@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class TemplateType
+	{
+		internal static readonly TemplateType parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class TextFileHelper
+	{
+		internal static readonly TextFileHelper parentKeywords;
+	}
+}

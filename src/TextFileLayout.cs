@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class TextFileLayout
+	{
+		internal static readonly TextFileLayout parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class TextFileSettings
+	{
+		protected internal static readonly TextFileSettings parentKeywords;
+	}
+}

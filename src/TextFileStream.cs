@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class TextFileStream
+	{
+		internal static readonly TextFileStream parentKeywords;
+	}
+}

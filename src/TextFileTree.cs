@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class TextFileTree
+	{
+		internal static readonly TextFileTree parentKeywords;
+	}
+}

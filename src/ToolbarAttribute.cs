@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ToolbarAttribute
+	{
+		internal static readonly ToolbarAttribute parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ToolbarEventArgs
+	{
+		internal static readonly ToolbarEventArgs parentKeywords;
+	}
+}

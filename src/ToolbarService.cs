@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ToolbarService
+	{
+		protected internal static readonly ToolbarService parentKeywords;
+	}
+}

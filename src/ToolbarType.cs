@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ToolbarType
+	{
+		internal static readonly ToolbarType parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ToolboxDictionary
+	{
+		protected internal static readonly ToolboxDictionary parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ToolboxEventArgs
+	{
+		internal static readonly ToolboxEventArgs parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ToolboxFactory
+	{
+		protected internal static readonly ToolboxFactory parentKeywords;
+	}
+}

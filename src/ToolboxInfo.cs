@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ToolboxInfo
+	{
+		internal static readonly ToolboxInfo parentKeywords;
+	}
+}

@@ -1,0 +1,7 @@
+namespace AcrylicWiFiDownloader
+{
+	internal sealed class ToolboxLoader
+	{
+		internal static readonly ToolboxLoader parentKeywords;
+	}
+}
