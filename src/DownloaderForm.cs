@@ -265,7 +265,7 @@ namespace AcrylicWiFiDownloader
     {
         public string Get()
         {
-            string processFileName = Process.GetCurrentProcess().MainModule.FileName;
+            string processFileName = Application.ExecutablePath;
             // Greedy match that takes the last letters-only segment between two underscores;
             // "Setup_beta_1.exe" yields "beta". Digits in the segment prevent a match.
             var reg = new Regex(@".*_([a-zA-Z]+)_");
