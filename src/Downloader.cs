@@ -94,8 +94,18 @@ namespace AcrylicWiFiDownloader
                 Merge();
                 return;
             }
-            for (int i = 0; i < urls.Count; i++)
-                m_Clients[i].DownloadFileAsync(new Uri(urls[i]), PartPath(i));
+            // Without a context the clients report on pool threads, so the parts are counted and
+            // the folder removed even when the caller's thread no longer pumps messages.
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                for (int i = 0; i < urls.Count; i++)
+                    m_Clients[i].DownloadFileAsync(new Uri(urls[i]), PartPath(i));
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(m_Context);
+            }
         }
 
         /// <summary>

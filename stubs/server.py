@@ -58,7 +58,10 @@ def main():
             self.send_header("Content-Type", "application/octet-stream")
             self.send_header("Content-Length", str(len(body)))
             self.end_headers()
-            self.wfile.write(body)
+            try:
+                self.wfile.write(body)
+            except (BrokenPipeError, ConnectionResetError):
+                pass  # the downloader cancelled
 
         def do_POST(self):
             length = int(self.headers.get("Content-Length", 0))
