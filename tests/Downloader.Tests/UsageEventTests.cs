@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Specialized;
 using System.IO;
+using System.Threading.Tasks;
 using AcrylicWiFiDownloader;
 using Lantedex.Misc;
 using Xunit;
@@ -12,13 +13,13 @@ namespace Downloader.Tests
         private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
 
         [Fact]
-        public void AnEventArrivesWithItsKeyAndTheWebUserId()
+        public async Task AnEventArrivesWithItsKeyAndTheWebUserId()
         {
             using (TestServer server = new TestServer())
             {
                 Notifyer notifyer = new Notifyer("1234", server.Url("events"), null);
 
-                Assert.True(notifyer.NotifyAsync(NotificationType.DownloadComplete).Wait(Timeout));
+                await notifyer.NotifyAsync(NotificationType.DownloadComplete);
 
                 Assert.True(server.Posts.TryTake(out NameValueCollection form, Timeout));
                 Assert.Equal("1234", form["id"]);
@@ -27,17 +28,17 @@ namespace Downloader.Tests
         }
 
         [Fact]
-        public void DisabledSendsNothingAndARefusedSendReachesFailed()
+        public async Task DisabledSendsNothingAndARefusedSendReachesFailed()
         {
             int failures = 0;
             Notifyer notifyer = new Notifyer("1", $"http://127.0.0.1:{TestServer.FreePort()}/events", e => failures++);
 
             notifyer.Enable = false;
-            Assert.True(notifyer.NotifyAsync(NotificationType.Start).Wait(Timeout));
+            await notifyer.NotifyAsync(NotificationType.Start);
             Assert.Equal(0, failures);
 
             notifyer.Enable = true;
-            Assert.True(notifyer.NotifyAsync(NotificationType.Start).Wait(Timeout));
+            await notifyer.NotifyAsync(NotificationType.Start);
             Assert.Equal(1, failures);
         }
 
