@@ -155,8 +155,11 @@ namespace AcrylicWiFiDownloader
             bool stopOthers = false;
             bool merge = false;
             Action finished = null;
+            // This download's clients: once the error is raised, a retry may replace m_Clients.
+            WebClient[] clients;
             lock (m_Lock)
             {
+                clients = m_Clients;
                 m_Pending--;
                 if (error != null && !cancelled && m_Failure == null)
                 {
@@ -176,7 +179,7 @@ namespace AcrylicWiFiDownloader
             if (finished != null)
                 Raise(finished);
             if (stopOthers)
-                foreach (WebClient client in m_Clients)
+                foreach (WebClient client in clients)
                     client.CancelAsync();
         }
 

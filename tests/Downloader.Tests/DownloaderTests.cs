@@ -61,8 +61,9 @@ namespace Downloader.Tests
             Assert.Equal(Setup.State.Completed, m_Downloader.CurrentState);
             byte[] expected = m_Server.Parts["a"].Concat(m_Server.Parts["b"]).Concat(m_Server.Parts["c"]).ToArray();
             Assert.Equal(expected, File.ReadAllBytes(m_DestFile));
+            // Progress comes on pool threads, so its last reports may trail the completion.
+            Assert.True(SpinWait.SpinUntil(() => { lock (this) return m_MaxReceived == expected.Length; }, Timeout));
             Assert.Equal(expected.Length, m_Downloader.TotalBytes);
-            Assert.Equal(expected.Length, m_MaxReceived);
             Assert.False(Directory.Exists(m_DestFile + ".parts"));
         }
 
@@ -75,7 +76,8 @@ namespace Downloader.Tests
 
             m_Downloader.CancelDownload();
 
-            Assert.Equal(Setup.State.Cancelling, m_Downloader.CurrentState);
+            // Cancelling until the stopped transfers report back, which they may already have done.
+            Assert.Contains(m_Downloader.CurrentState, new[] { Setup.State.Cancelling, Setup.State.Cancelled });
             Assert.Equal("cancelled", NextEvent());
             Assert.Equal(Setup.State.Cancelled, m_Downloader.CurrentState);
             Assert.False(Directory.Exists(m_DestFile + ".parts"));
