@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using AcrylicWiFiDownloader.Properties;
 using Xunit;
@@ -74,10 +75,13 @@ namespace Downloader.Tests
             m_Downloader.StartDownload(m_DestFile);
             SpinWait.SpinUntil(() => m_Downloader.TotalBytesReceived > 0, Timeout);
 
-            m_Downloader.CancelDownload();
-
-            // Cancelling until the stopped transfers report back, which they may already have done.
-            Assert.Contains(m_Downloader.CurrentState, new[] { Setup.State.Cancelling, Setup.State.Cancelled });
+            // While the test holds the downloader's lock, the stopped transfers cannot report back.
+            object downloaderLock = typeof(Setup).GetField("m_Lock", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_Downloader);
+            lock (downloaderLock)
+            {
+                m_Downloader.CancelDownload();
+                Assert.Equal(Setup.State.Cancelling, m_Downloader.CurrentState);
+            }
             Assert.Equal("cancelled", NextEvent());
             Assert.Equal(Setup.State.Cancelled, m_Downloader.CurrentState);
             Assert.False(Directory.Exists(m_DestFile + ".parts"));
