@@ -6,6 +6,7 @@ using System.Threading;
 using System.Windows.Forms;
 using AcrylicWiFiDownloader;
 using AcrylicWiFiDownloader.Properties;
+using Lantedex.FluentDesign;
 using Lantedex.FluentDesign.FluentForm;
 using Xunit;
 
@@ -53,6 +54,14 @@ namespace Downloader.Tests
                 OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
                 OnMouseMove(new MouseEventArgs(MouseButtons.Left, 0, x + dx, y + dy, 0));
                 OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x + dx, y + dy, 0));
+            }
+
+            public Bitmap PaintToBitmap()
+            {
+                Bitmap bitmap = new Bitmap(ClientSize.Width, ClientSize.Height);
+                using (Graphics graphics = Graphics.FromImage(bitmap))
+                    OnPaint(new PaintEventArgs(graphics, ClientRectangle));
+                return bitmap;
             }
 
             /// <summary>
@@ -136,6 +145,23 @@ namespace Downloader.Tests
 
                 form.ClickCaptionButton(0);
                 Assert.True(closed);
+            });
+        }
+
+        [Fact]
+        public void ADisabledCaptionButtonIsDrawnInThePalettesDisabledPair()
+        {
+            OnUiThread(form =>
+            {
+                form.Properties.MMCButtons.Close.Enabled = false;
+                using (Bitmap bitmap = form.PaintToBitmap())
+                {
+                    // The centre of the close button's cross, and its box beside the cross.
+                    Padding padding = form.Properties.MMCButtons.Padding;
+                    int x = form.ClientSize.Width - padding.Right - 23, y = padding.Top + 16;
+                    Assert.Equal(FluentColors.ForeDisabled.ToArgb(), bitmap.GetPixel(x, y).ToArgb());
+                    Assert.Equal(FluentColors.BackDisabled.ToArgb(), bitmap.GetPixel(x - 20, y).ToArgb());
+                }
             });
         }
 

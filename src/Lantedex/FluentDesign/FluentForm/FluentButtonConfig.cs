@@ -42,18 +42,19 @@ namespace Lantedex.FluentDesign.FluentForm
         internal FluentDrawingColor ForeDrawingColor         { get; } = new FluentDrawingColor(FluentColors.NearlyBlack, 1);
         internal FluentDrawingColor ForeDrawingColorHover    { get; } = new FluentDrawingColor(FluentColors.NearlyBlack, 1);
         internal FluentDrawingColor ForeDrawingColorPressed  { get; } = new FluentDrawingColor(FluentColors.NearlyBlack, 1);
-        internal FluentDrawingColor ForeDrawingColorDisabled { get; } = new FluentDrawingColor(FluentColors.NearlyBlack, 1);
+        internal FluentDrawingColor ForeDrawingColorDisabled { get; } = new FluentDrawingColor(FluentColors.ForeDisabled, 1);
 
         /// <summary>
-        /// Default back colours differ per state while every fore colour starts nearly black.
+        /// Default back colours differ per state; every fore colour but the disabled one starts
+        /// nearly black.
         /// </summary>
         internal FluentDrawingColor BackDrawingColor         { get; } = new FluentDrawingColor(FluentColors.White, 1);
         internal FluentDrawingColor BackDrawingColorHover    { get; } = new FluentDrawingColor(FluentColors.GreyLight, 1);
         internal FluentDrawingColor BackDrawingColorPressed  { get; } = new FluentDrawingColor(FluentColors.GreyLight1, 1);
         /// <summary>
-        /// Disabled background defaults to the same colour as the foreground.
+        /// The disabled pair defaults to the palette's disabled foreground and background.
         /// </summary>
-        internal FluentDrawingColor BackDrawingColorDisabled { get; } = new FluentDrawingColor(FluentColors.NearlyBlack, 1);
+        internal FluentDrawingColor BackDrawingColorDisabled { get; } = new FluentDrawingColor(FluentColors.BackDisabled, 1);
 
         /// <summary>
         /// Text shown for the collapsed entry in the property grid.
