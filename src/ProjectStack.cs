@@ -182,7 +182,8 @@ namespace AcrylicWiFiDownloader {
             BitmapList.AllocateDevice(this, AssemblyFactory.AllocateDevice(6047));
             PathTree.AllocateDevice(this, (ControlStyles)SelectionLoader.AllocateDevice(2784), SelectionLoader.AllocateDevice(2788) != 0);
             ServerConverter.AllocateDevice(this, MenuItemEventArgs.AllocateDevice(MenuSettings.AllocateDevice(StreamService.AllocateDevice(this))));
-            // This delegate handles a title button click by dispatching on the button's Type.
+            // This delegate handles a title button click by dispatching on the button's Type. It
+            // is shared by every form, so the handler acts only on this form's own buttons.
             MenuSite.parentKeywords = XmlFileProvider.AllocateDevice(FunctionDesigner.AllocateDevice(MenuSite.parentKeywords, new Action<MenuSite>(PrintBitmap)));
             IconProvider.AllocateDevice(this);
             LineOptions.AllocateDevice(dragControls, this);
@@ -1117,9 +1118,13 @@ namespace AcrylicWiFiDownloader {
                 // The flag is set before anything is released, so paints or buffer rebuilds
                 // triggered during disposal return early instead of using released graphics.
                 isDisposing = SelectionLoader.AllocateDevice(2520) != 0;
+                // The click handler leaves the shared button delegate, so it no longer keeps this
+                // form alive or acts on later clicks.
+                MenuSite.parentKeywords = (Action<MenuSite>)Delegate.Remove(MenuSite.parentKeywords, new Action<MenuSite>(PrintBitmap));
                 if (disposing) {
                     if (components != null)
                         components.Dispose();
+                    ec.Dispose();
                     // The buffer is released only on the managed path, because it is a managed
                     // object.
                     if (bufferedGraphics != null) {
@@ -1273,12 +1278,12 @@ namespace AcrylicWiFiDownloader {
         /// Runs the action for the clicked title button. The button's Type, minus a base value,
         /// gives 0 for minimize, 1 for maximize and 2 for close. Each case changes the window
         /// first, then invokes the matching optional callback. Any other type can only start the
-        /// main menu callback.
+        /// main menu callback. A button of another form is ignored.
         /// </summary>
         private void PrintBitmap(MenuSite button) {
             var type = default(GroupOptions);
             try {
-                if (button == null)
+                if (button == null || (button != mainMenuButton && !titleButtons.ContainsValue(button)))
                     return;
                 type = button.Type;
                 switch ((int)type - SelectionLoader.AllocateDevice(2540)) {
@@ -1384,9 +1389,10 @@ namespace AcrylicWiFiDownloader {
                     }
                 }
 
-                // A press anywhere else releases the stored pressed button, so it is no longer
-                // tracked when the mouse button comes up.
+                // A press anywhere else releases the stored pressed button and clears its pressed
+                // flag, so it is no longer tracked or drawn pressed when the mouse button comes up.
                 if (pressedButton != null) {
+                    pressedButton.Pressed = false;
                     pressedButton = MenuScope.parentKeywords;
                     SelectView(SelectionLoader.AllocateDevice(2620) != 0);
                 }
