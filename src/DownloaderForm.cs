@@ -265,9 +265,9 @@ namespace AcrylicWiFiDownloader
     {
         public string Get()
         {
-            string processFileName = Application.ExecutablePath;
-            // Greedy match that takes the last letters-only segment between two underscores;
-            // "Setup_beta_1.exe" yields "beta". Digits in the segment prevent a match.
+            string processFileName = System.IO.Path.GetFileName(Application.ExecutablePath);
+            // Greedy match that takes the file name's last letters-only segment between two
+            // underscores; "Setup_beta_1.exe" yields "beta". Digits in the segment prevent a match.
             var reg = new Regex(@".*_([a-zA-Z]+)_");
             var match = reg.Match(processFileName);
 

@@ -187,8 +187,9 @@ namespace AcrylicWiFiDownloader
 
         void SaveButton_Click(object sender, EventArgs e)
         {
+            SaveFileDialog dialog = null;
             try {
-                SaveFileDialog dialog = new SaveFileDialog();
+                dialog = new SaveFileDialog();
                 dialog.Title = ConnectionType.SaveCaption;
                 dialog.DefaultExt = ConnectionType.DefaultExtension;
                 dialog.Filter = ConnectionType.FileFilter;
@@ -215,6 +216,10 @@ namespace AcrylicWiFiDownloader
                 // Errors are shown in a message box titled like the window, instead of in the
                 // status label.
                 MessageBox.Show(string.Format(ConnectionType.ErrorFormat, ex.Message), string.Format(ConnectionType.TitleFormat, ReferenceList.ProductName), (MessageBoxButtons)SelectionLoader.GetInt32(3684), (MessageBoxIcon)SelectionLoader.GetInt32(3688));
+            }
+            finally {
+                // The dialog is released on every path: confirmed, cancelled or failed.
+                dialog?.Dispose();
             }
         }
 

@@ -15,7 +15,7 @@ namespace Lantedex.FluentDesign
         /// </summary>
         public static bool IsDesignMode =>
             Application.ExecutablePath.IndexOf("devenv.exe", StringComparison.OrdinalIgnoreCase) > -1 ||
-            Process.GetCurrentProcess().ProcessName == "devenv" ||
+            Util.ProcessName == "devenv" ||
             Application.ProductName.Contains("Visual Studio") ||
             LicenseManager.UsageMode == LicenseUsageMode.Designtime ||
             Util.DesignMode;
@@ -44,6 +44,10 @@ namespace Lantedex.FluentDesign
         {
             static bool _designMode;
             /// <summary>
+            /// The process name, read once in the static constructor.
+            /// </summary>
+            public static string ProcessName { get; private set; }
+            /// <summary>
             /// The process name is read once per AppDomain and cached, because the static
             /// constructor runs only once.
             /// </summary>
@@ -55,6 +59,7 @@ namespace Lantedex.FluentDesign
                 };
                 using (Process process = Process.GetCurrentProcess())
                 {
+                    ProcessName = process.ProcessName;
                     // Lower-cased so the names match the all-lowercase list.
                     var currentProcess = process.ProcessName.ToLower();
                     _designMode = designerProcesses.Contains(currentProcess);

@@ -13,7 +13,7 @@ namespace Lantedex.FluentDesign.FluentForm
         [Description("If the  image is visible"), Category("Appearance"), DefaultValue(true)]
         public bool Visible { get; set; } = true;
 
-        [Description("The Image"), Category("Appearance"), DefaultValue(true)]
+        [Description("The Image"), Category("Appearance"), DefaultValue(null)]
         public Image Image { get; set; } = null;
 
         /// <summary>
