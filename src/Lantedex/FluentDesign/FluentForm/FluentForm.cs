@@ -311,6 +311,10 @@ namespace Lantedex.FluentDesign.FluentForm
                 FormButton button = ButtonAt(e.Location);
                 if (button != null)
                 {
+                    // An earlier press whose release never came is cleared first, so only one
+                    // button is ever shown pressed.
+                    if (m_PressedButton != null)
+                        m_PressedButton.Pressed = false;
                     // Pressed, not hovered, so the pressed colour shows.
                     button.Hover = false;
                     button.Pressed = true;
