@@ -21,7 +21,7 @@ namespace AcrylicWiFiDownloader
         /// </summary>
         private Downloader m_Downloader = new Downloader();
         private WebUserIdPersistence m_WebUserIdPersistence = new WebUserIdPersistence();
-        private Notifyer N;
+        private Notifyer m_Notifyer;
 
         public DownloaderForm()
         {
@@ -32,17 +32,17 @@ namespace AcrylicWiFiDownloader
             ScaleDownloaderFormComponents();
 
             // The notifier is created before any NotifyAsync call and before the downloader events
-            // are wired, so every handler below can rely on N being set.
-            N = new Notifyer(m_WebUserIdPersistence.GetWebUserIdFromFileName(), null, null);
+            // are wired, so every handler below can rely on m_Notifyer being set.
+            m_Notifyer = new Notifyer(m_WebUserIdPersistence.GetWebUserIdFromFileName(), null, null);
 
             // Runs before StartDownload, so the label and button reflect the downloader's initial
             // state.
             UpdateState();
 
-            N.NotifyAsync(NotificationType.Start);
+            m_Notifyer.NotifyAsync(NotificationType.Start);
             m_Downloader.DownloadCancelled += () =>
             {
-                N.NotifyAsync(NotificationType.DownloadCancelled);
+                m_Notifyer.NotifyAsync(NotificationType.DownloadCancelled);
                 UpdateState();
             };
             m_Downloader.DownloadProgressChanged += Client_DownloadProgressChanged;
@@ -50,19 +50,19 @@ namespace AcrylicWiFiDownloader
             // merged result arrives later through DownloadCompleted.
             m_Downloader.MergingFile += () =>
             {
-                N.NotifyAsync(NotificationType.DownloadComplete);
+                m_Notifyer.NotifyAsync(NotificationType.DownloadComplete);
                 UpdateState();
             };
             // s is the path of the assembled setup file; Execute launches it and then ends the
             // application.
             m_Downloader.DownloadCompleted += (s) =>
             {
-                N.NotifyAsync(NotificationType.MergeComplete);
+                m_Notifyer.NotifyAsync(NotificationType.MergeComplete);
                 Execute(s);
             };
             m_Downloader.OnError += (e) =>
             {
-                N.NotifyAsync(NotificationType.DownloadError);
+                m_Notifyer.NotifyAsync(NotificationType.DownloadError);
                 // The exception text is quoted inside the message so the user can pass it on to
                 // support together with the listed causes.
                 var m = $"\r\nAn error has occurred while installing.\r\n\r\n\"{e}\"\r\n\r\nThis may be due to:\r\n - A firewall is blocking internet connections.\r\n - An antivirus or any other security software is blocking internet connections. \r\n - No internet connection at this time.\r\n\r\nPlease check these main reasons in order to discard them and run it again.\r\n\r\nIf this issue persists, please contact with Acrylic technical support at <{AppInfo.SupportEmail}>";
@@ -98,15 +98,15 @@ namespace AcrylicWiFiDownloader
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             if (m_Downloader.CurrentState == Downloader.State.Downloading)
-                N.NotifyAsync(NotificationType.DownloaderClosedOnDownload);
+                m_Notifyer.NotifyAsync(NotificationType.DownloaderClosedOnDownload);
             else if (m_Downloader.CurrentState == Downloader.State.Merging)
-                N.NotifyAsync(NotificationType.DownloaderClosedOnMerge);
+                m_Notifyer.NotifyAsync(NotificationType.DownloaderClosedOnMerge);
             else if (m_Downloader.CurrentState != Downloader.State.Completed)
-                N.NotifyAsync(NotificationType.DownloaderClosedOnCancelled);
+                m_Notifyer.NotifyAsync(NotificationType.DownloaderClosedOnCancelled);
 
             // Notifications are switched off before cancelling, so the DownloadCancelled handler
             // does not send a second report after the close report.
-            N.Enable = false;
+            m_Notifyer.Enable = false;
             m_Downloader.CancelDownload();
         }
 
@@ -224,7 +224,7 @@ namespace AcrylicWiFiDownloader
                 case Downloader.State.Cancelled:
                 case Downloader.State.Error:
                     // Download folder could be cleaned so build one a new one
-                    N.NotifyAsync(NotificationType.Start);
+                    m_Notifyer.NotifyAsync(NotificationType.Start);
                     m_Downloader.StartDownload(GetFinalExeName());
                     UpdateState();
                     break;
