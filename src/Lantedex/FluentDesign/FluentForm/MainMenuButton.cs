@@ -23,8 +23,8 @@ namespace Lantedex.FluentDesign.FluentForm
 
             // Middle bar sits at half the icon height; the other two are a quarter height above
             // and below. Example: height 16 gives bars at 4, 8 and 12.
-            int rightBorder = m_IconBounds.Height / 2;
-            int defaultWidth = rightBorder / 2;
+            int middleBar = m_IconBounds.Height / 2;
+            int barSpacing = middleBar / 2;
 
             // Draw border
             if(Hover)
@@ -33,25 +33,25 @@ namespace Lantedex.FluentDesign.FluentForm
             // Draw Icon
             graphics.DrawLine(Pen, 
                 m_Location.X + m_IconBounds.X,
-                m_Location.Y + m_IconBounds.Y + rightBorder - defaultWidth,
+                m_Location.Y + m_IconBounds.Y + middleBar - barSpacing,
 
                 m_Location.X + m_IconBounds.X + m_IconBounds.Width,
-                m_Location.Y + m_IconBounds.Y + rightBorder - defaultWidth);
+                m_Location.Y + m_IconBounds.Y + middleBar - barSpacing);
 
             // Middle of the three bars of the menu glyph, each spanning the full icon width.
             graphics.DrawLine(Pen, 
                 m_Location.X + m_IconBounds.X, 
-                m_Location.Y + m_IconBounds.Y + rightBorder,
+                m_Location.Y + m_IconBounds.Y + middleBar,
 
                 m_Location.X + m_IconBounds.X + m_IconBounds.Width,
-                m_Location.Y + m_IconBounds.Y + rightBorder);
+                m_Location.Y + m_IconBounds.Y + middleBar);
 
             graphics.DrawLine(Pen, 
                 m_Location.X + m_IconBounds.X,
-                m_Location.Y + m_IconBounds.Y + rightBorder + defaultWidth,
+                m_Location.Y + m_IconBounds.Y + middleBar + barSpacing,
 
                 m_Location.X + m_IconBounds.X + m_IconBounds.Width,
-                m_Location.Y + m_IconBounds.Y + rightBorder + defaultWidth);
+                m_Location.Y + m_IconBounds.Y + middleBar + barSpacing);
 
             RestoreSmoothing(graphics);
         }

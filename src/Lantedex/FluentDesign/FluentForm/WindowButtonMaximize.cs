@@ -36,37 +36,37 @@ namespace Lantedex.FluentDesign.FluentForm
             else
             {
                 // Dimension
-                int defaultBorder = m_IconBounds.Height / 5;
+                int offset = m_IconBounds.Height / 5;
 
                 // Rectangle 2
                 graphics.DrawRectangle(
                     Pen,
 
-                    m_Location.X + m_IconBounds.X + defaultBorder,
+                    m_Location.X + m_IconBounds.X + offset,
                     m_Location.Y + m_IconBounds.Y,
 
-                    m_IconBounds.Width  - defaultBorder,
-                    m_IconBounds.Height - defaultBorder);
+                    m_IconBounds.Width  - offset,
+                    m_IconBounds.Height - offset);
 
                 // Rectangle filler
                 graphics.FillRectangle(
                     Brush,
 
                     m_Location.X + m_IconBounds.X,
-                    m_Location.Y + m_IconBounds.Y + defaultBorder,
+                    m_Location.Y + m_IconBounds.Y + offset,
 
-                    m_IconBounds.Width  - defaultBorder,
-                    m_IconBounds.Height - defaultBorder);
+                    m_IconBounds.Width  - offset,
+                    m_IconBounds.Height - offset);
 
                 // Rectangle 1
                 graphics.DrawRectangle(
                     Pen,
 
                     m_Location.X + m_IconBounds.X,
-                    m_Location.Y + m_IconBounds.Y + defaultBorder,
+                    m_Location.Y + m_IconBounds.Y + offset,
 
-                    m_IconBounds.Width  - defaultBorder,
-                    m_IconBounds.Height - defaultBorder);
+                    m_IconBounds.Width  - offset,
+                    m_IconBounds.Height - offset);
             }
 
             // Restores the smoothing mode changed above for whatever draws next.

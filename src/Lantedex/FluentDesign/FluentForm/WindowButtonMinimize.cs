@@ -20,17 +20,17 @@ namespace Lantedex.FluentDesign.FluentForm
 
             // The dash sits at half the icon height. Example: height 10 puts it 5 pixels below the
             // icon top.
-            int defaultBorder = m_IconBounds.Height / 2;
+            int middle = m_IconBounds.Height / 2;
 
             // Spans the full icon width.
             graphics.DrawLine(
                 Pen,
 
                 m_Location.X + m_IconBounds.X,
-                m_Location.Y + m_IconBounds.Y + (defaultBorder),
+                m_Location.Y + m_IconBounds.Y + middle,
 
                 m_Location.X + m_IconBounds.X + m_IconBounds.Width,
-                m_Location.Y + m_IconBounds.Y + (defaultBorder));
+                m_Location.Y + m_IconBounds.Y + middle);
 
             RestoreSmoothing(graphics);
         }
