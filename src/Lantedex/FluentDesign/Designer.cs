@@ -34,8 +34,8 @@ namespace Lantedex.FluentDesign
                 ISite componentSite = component.Site;
                 if (componentSite != null)
                     isInDesignMode = componentSite.DesignMode;
-                else if (component is Control)
-                    isInDesignMode = IsInDesignMode(((Control)component).Parent);
+                else if (component is Control control)
+                    isInDesignMode = IsInDesignMode(control.Parent);
             }
             return isInDesignMode;
         }

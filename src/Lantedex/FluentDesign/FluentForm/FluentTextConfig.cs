@@ -21,7 +21,7 @@ namespace Lantedex.FluentDesign.FluentForm
         public Padding Padding { get; set; } = new Padding(0, 0, 0, 0);
 
         [Description("Text Font"), Category("Appearance")]
-        public Font Font { get; set; } = new Font("Segoe UI Semibold", 24.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+        public Font Font { get; set; } = new Font("Segoe UI Semibold", 24.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 
         [Description("Text Font"), Category("Appearance")]
         public float FontSize { get { return Font.Size; } set { Font = new Font(Font.FontFamily, value, Font.Style, Font.Unit, Font.GdiCharSet); } }

@@ -16,7 +16,7 @@ namespace Lantedex.FluentDesign.FluentForm
 
             public Color Color { get; set; } = FluentColors.Black;
 
-            public Font Font { get; set; } = new Font("Segoe UI Semibold", 24.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            public Font Font { get; set; } = new Font("Segoe UI Semibold", 24.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
         }
 
         // Values
