@@ -10,7 +10,7 @@ namespace AcrylicWiFiDownloader
 	internal sealed class MenuItemDictionary
 	{
 		[DllImport("user32.dll", EntryPoint = "GetDpiForWindow")]
-		private static extern int AllocateDevice(IntPtr handle);
+		private static extern int GetDpiForWindow(IntPtr handle);
 
 		public static int get_AllocateDevice()
 		{
@@ -40,7 +40,7 @@ namespace AcrylicWiFiDownloader
 				try
 				{
 					// The window's DPI is divided by a table value to give a scale factor.
-					result = (float)MenuItemDictionary.AllocateDevice(handle) / SelectionLoader.hw(1028);
+					result = (float)MenuItemDictionary.GetDpiForWindow(handle) / SelectionLoader.hw(1028);
 				}
 				catch
 				{

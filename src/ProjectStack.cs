@@ -141,10 +141,10 @@ namespace AcrylicWiFiDownloader {
         private MenuSite? hoveredButton;
 
         [DllImport("user32.dll", EntryPoint = "SendMessage")]
-        public static extern int PrintBitmap(nint p0, int p1, int p2, int p3);
+        public static extern int SendMessage(nint p0, int p1, int p2, int p3);
 
         [DllImport("user32.dll", EntryPoint = "ReleaseCapture")]
-        public static extern bool ix();
+        public static extern bool ReleaseCapture();
         #endregion
 
         #region "Class Initializer"
@@ -403,8 +403,8 @@ namespace AcrylicWiFiDownloader {
                                 // Mouse capture is released first, so the message sent next can
                                 // start the native move loop. While the control still holds
                                 // capture, that message would not take effect.
-                                ix();
-                                PrintBitmap(StreamService.AllocateDevice(this), SelectionLoader.AllocateDevice(2304), SelectionLoader.AllocateDevice(2308), SelectionLoader.AllocateDevice(2312));
+                                ReleaseCapture();
+                                SendMessage(StreamService.AllocateDevice(this), SelectionLoader.AllocateDevice(2304), SelectionLoader.AllocateDevice(2308), SelectionLoader.AllocateDevice(2312));
                                 // The filter's return value here tells the message loop whether
                                 // the original message is consumed, so the control under the
                                 // cursor does not also handle this press.
