@@ -9,174 +9,174 @@ namespace AcrylicWiFiDownloader
 		/// The execution string item value.
 		/// </summary>
 		[System.ComponentModel.Description("execution")]
-		parentKeywords,
+		Start,
 
 		/// <summary>
 		/// The download_completed string item value.
 		/// </summary>
 		[System.ComponentModel.Description("download_completed")]
-		previousSyncObject,
+		DownloadComplete,
 
 		/// <summary>
 		/// The merge_completed string item value.
 		/// </summary>
 		[System.ComponentModel.Description("merge_completed")]
-		currentWindow,
+		MergeComplete,
 
 		/// <summary>
 		/// The download_error string item value.
 		/// </summary>
 		[System.ComponentModel.Description("download_error")]
-		namesPosition,
+		DownloadError,
 
 		/// <summary>
 		/// The download_cancelled string item value.
 		/// </summary>
 		[System.ComponentModel.Description("download_cancelled")]
-		generatorDisposed,
+		DownloadCancelled,
 
 		/// <summary>
 		/// The downloader_closed_on_cancelled string item value.
 		/// </summary>
 		[System.ComponentModel.Description("downloader_closed_on_cancelled")]
-		propStoreInitialized,
+		DownloaderClosedOnCancelled,
 
 		/// <summary>
 		/// The downloader_closed_on_download string item value.
 		/// </summary>
 		[System.ComponentModel.Description("downloader_closed_on_download")]
-		childCaption,
+		DownloaderClosedOnDownload,
 
 		/// <summary>
 		/// The downloader_closed_on_merge string item value.
 		/// </summary>
 		[System.ComponentModel.Description("downloader_closed_on_merge")]
-		versionID,
+		DownloaderClosedOnMerge,
 
 		/// <summary>
 		/// The execution_suite string item value.
 		/// </summary>
 		[System.ComponentModel.Description("execution_suite")]
-		urlPosition,
+		SuiteExecuted,
 
 		/// <summary>
 		/// The execution_suite_with_admin string item value.
 		/// </summary>
 		[System.ComponentModel.Description("execution_suite_with_admin")]
-		handlerPosition,
+		SuiteExecutedWithAdmin,
 
 		/// <summary>
 		/// The suite_shown string item value.
 		/// </summary>
 		[System.ComponentModel.Description("suite_shown")]
-		font,
+		SuiteShown,
 
 		/// <summary>
 		/// The suite_about_to_install string item value.
 		/// </summary>
 		[System.ComponentModel.Description("suite_about_to_install")]
-		rootUri,
+		SuiteAboutToInstall,
 
 		/// <summary>
 		/// The suite_about_to_UAC string item value.
 		/// </summary>
 		[System.ComponentModel.Description("suite_about_to_UAC")]
-		query,
+		SuiteAboutToUAC,
 
 		/// <summary>
 		/// The UAC_rejected string item value.
 		/// </summary>
 		[System.ComponentModel.Description("UAC_rejected")]
-		variableHeader,
+		UACRejected,
 
 		/// <summary>
 		/// The suite_installing string item value.
 		/// </summary>
 		[System.ComponentModel.Description("suite_installing")]
-		activePath,
+		SuiteInstallingProduct,
 
 		/// <summary>
 		/// The installing_launcher string item value.
 		/// </summary>
 		[System.ComponentModel.Description("installing_launcher")]
-		log,
+		InstallingLauncher,
 
 		/// <summary>
 		/// The launcher_installed string item value.
 		/// </summary>
 		[System.ComponentModel.Description("launcher_installed")]
-		optionsInitialized,
+		LauncherInstalled,
 
 		/// <summary>
 		/// The launcher_installation_failure string item value.
 		/// </summary>
 		[System.ComponentModel.Description("launcher_installation_failure")]
-		captionID,
+		LauncherInstallationFailure,
 
 		/// <summary>
 		/// The product_incompatible string item value.
 		/// </summary>
 		[System.ComponentModel.Description("product_incompatible")]
-		childCategory,
+		ProductIncompatible,
 
 		/// <summary>
 		/// The executing_installer_error string item value.
 		/// </summary>
 		[System.ComponentModel.Description("executing_installer_error")]
-		childUserData,
+		ExecutingInstallerError,
 
 		/// <summary>
 		/// The product_installed string item value.
 		/// </summary>
 		[System.ComponentModel.Description("product_installed")]
-		sessionHandle,
+		ProductInstalled,
 
 		/// <summary>
 		/// The product_installation_failed string item value.
 		/// </summary>
 		[System.ComponentModel.Description("product_installation_failed")]
-		firstLog,
+		ProductInstallationFailed,
 
 		/// <summary>
 		/// The product_installation_fatal_failed string item value.
 		/// </summary>
 		[System.ComponentModel.Description("product_installation_fatal_failed")]
-		rootVariable,
+		ProductInstallationFatalFailed,
 
 		/// <summary>
 		/// The about_to_uncompress string item value.
 		/// </summary>
 		[System.ComponentModel.Description("about_to_uncompress")]
-		uriInstance,
+		AboutToUncompressed,
 
 		/// <summary>
 		/// The uncompression_successful string item value.
 		/// </summary>
 		[System.ComponentModel.Description("uncompression_successful")]
-		childWindow,
+		UncompressionSuccessful,
 
 		/// <summary>
 		/// The uncompression_error_retry_accepted string item value.
 		/// </summary>
 		[System.ComponentModel.Description("uncompression_error_retry_accepted")]
-		dataSet,
+		UncompressionErrorRetryAccepted,
 
 		/// <summary>
 		/// The uncompression_error_retry_rejected string item value.
 		/// </summary>
 		[System.ComponentModel.Description("uncompression_error_retry_rejected")]
-		nameCount,
+		UncompressionErrorRetryRejected,
 
 		/// <summary>
 		/// The suite_error_netframework string item value.
 		/// </summary>
 		[System.ComponentModel.Description("suite_error_netframework")]
-		parentPropStore,
+		ErrorNetFrameworkVersion,
 
 		/// <summary>
 		/// The suite_error_osversion string item value.
 		/// </summary>
 		[System.ComponentModel.Description("suite_error_osversion")]
-		currentVersion
+		ErrorOsVersion
 	}
 }
