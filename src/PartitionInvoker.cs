@@ -65,16 +65,16 @@ namespace AcrylicWiFiDownloader
         /// </summary>
         private void ApplyStyle()
         {
-            this.a_.TitleTextConfig.Text = AssemblyFactory.AllocateDevice(2930);
-            this.a_.TitleTextConfig.Padding = new Padding(SelectionLoader.GetInt32(600), SelectionLoader.GetInt32(604), SelectionLoader.GetInt32(608), SelectionLoader.GetInt32(612));
-            this.a_.TitleTextConfig.Color = ProcessTree.AllocateDevice(SelectionLoader.GetInt32(616), SelectionLoader.GetInt32(620), SelectionLoader.GetInt32(624));
-            this.a_.ImageConfig.Image = SelectionScope.LogoDownloader;
-            this.a_.MainMenuButton.Visible = (SelectionLoader.GetInt32(628) != 0);
-            this.a_.MMCButtons.Maximize.SelectView = DirectoryScope.AllocateDevice();
-            this.a_.MMCButtons.Minimize.SelectView = DirectoryScope.AllocateDevice();
-            this.a_.MMCButtons.Close.SelectView = DirectoryScope.AllocateDevice();
-            this.a_.Resizable = (SelectionLoader.GetInt32(632) != 0);
-            this.a_.ColorBarConfig.AllocateDevice = ProcessTree.AllocateDevice(SelectionLoader.GetInt32(636), SelectionLoader.GetInt32(640), SelectionLoader.GetInt32(644));
+            this.Properties.TitleTextConfig.Text = AssemblyFactory.AllocateDevice(2930);
+            this.Properties.TitleTextConfig.Padding = new Padding(SelectionLoader.GetInt32(600), SelectionLoader.GetInt32(604), SelectionLoader.GetInt32(608), SelectionLoader.GetInt32(612));
+            this.Properties.TitleTextConfig.Color = ProcessTree.AllocateDevice(SelectionLoader.GetInt32(616), SelectionLoader.GetInt32(620), SelectionLoader.GetInt32(624));
+            this.Properties.ImageConfig.Image = SelectionScope.LogoDownloader;
+            this.Properties.MainMenuButton.Visible = (SelectionLoader.GetInt32(628) != 0);
+            this.Properties.MMCButtons.Maximize.SelectView = DirectoryScope.AllocateDevice();
+            this.Properties.MMCButtons.Minimize.SelectView = DirectoryScope.AllocateDevice();
+            this.Properties.MMCButtons.Close.SelectView = DirectoryScope.AllocateDevice();
+            this.Properties.Resizable = (SelectionLoader.GetInt32(632) != 0);
+            this.Properties.ColorBarConfig.AllocateDevice = ProcessTree.AllocateDevice(SelectionLoader.GetInt32(636), SelectionLoader.GetInt32(640), SelectionLoader.GetInt32(644));
             Function.AllocateDevice(this, DirectoryScope.AllocateDevice());
             MenuItemSite.AllocateDevice(this, SelectionScope.AcrylicIcon);
             BitmapList.AllocateDevice(this, AssemblyFactory.AllocateDevice(2930));
@@ -298,11 +298,11 @@ namespace AcrylicWiFiDownloader
             ClientSettings.AllocateDevice(this, new Size(SelectionLoader.GetInt32(884), SelectionLoader.GetInt32(888)));
             ViewEventArgs.AllocateDevice(this, AssemblyFactory.AllocateDevice(3891));
 
-            this.a_.AllocateDevice = ProcessTree.AllocateDevice(SelectionLoader.GetInt32(892), SelectionLoader.GetInt32(896), SelectionLoader.GetInt32(900));
-            this.a_.Borders = (AnchorStyles)SelectionLoader.GetInt32(904);
-            this.a_.DisplayPadding = new Padding(SelectionLoader.GetInt32(908));
-            this.a_.MainMenuButtonPadding = new Padding(SelectionLoader.GetInt32(912), SelectionLoader.GetInt32(916), SelectionLoader.GetInt32(920), SelectionLoader.GetInt32(924));
-            this.a_.Resizable = (SelectionLoader.GetInt32(928) != 0);
+            this.Properties.AllocateDevice = ProcessTree.AllocateDevice(SelectionLoader.GetInt32(892), SelectionLoader.GetInt32(896), SelectionLoader.GetInt32(900));
+            this.Properties.Borders = (AnchorStyles)SelectionLoader.GetInt32(904);
+            this.Properties.DisplayPadding = new Padding(SelectionLoader.GetInt32(908));
+            this.Properties.MainMenuButtonPadding = new Padding(SelectionLoader.GetInt32(912), SelectionLoader.GetInt32(916), SelectionLoader.GetInt32(920), SelectionLoader.GetInt32(924));
+            this.Properties.Resizable = (SelectionLoader.GetInt32(928) != 0);
 
             DockingPaneHelper.AllocateDevice(this, (FormStartPosition)SelectionLoader.GetInt32(932));
             BitmapList.AllocateDevice(this, AssemblyFactory.AllocateDevice(2930));

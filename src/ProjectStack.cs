@@ -224,9 +224,9 @@ namespace AcrylicWiFiDownloader {
         #region "Multi DPI Support"
         private void PrintBitmap() {
             try {
-                ProjectStream.AllocateDevice(AssemblyFactory.AllocateDevice(5345), ResourceLoader.AllocateDevice(a_.TitleTextConfig.Font));
-                ProjectStream.AllocateDevice(AssemblyFactory.AllocateDevice(5418), ResourceLoader.AllocateDevice(a_.SubTitleTextConfig.Font));
-                ProjectStream.AllocateDevice(AssemblyFactory.AllocateDevice(5497), ResourceLoader.AllocateDevice(a_.FooterTextConfig.Font));
+                ProjectStream.AllocateDevice(AssemblyFactory.AllocateDevice(5345), ResourceLoader.AllocateDevice(Properties.TitleTextConfig.Font));
+                ProjectStream.AllocateDevice(AssemblyFactory.AllocateDevice(5418), ResourceLoader.AllocateDevice(Properties.SubTitleTextConfig.Font));
+                ProjectStream.AllocateDevice(AssemblyFactory.AllocateDevice(5497), ResourceLoader.AllocateDevice(Properties.FooterTextConfig.Font));
                 ProjectStream.AllocateDevice(AssemblyFactory.AllocateDevice(5572), (float)PartitionEditor.AllocateDevice(titleButtons, (GroupOptions)SelectionLoader.AllocateDevice(2164)).get_DeployLine());
                 ProjectStream.AllocateDevice(AssemblyFactory.AllocateDevice(5625), (float)PartitionEditor.AllocateDevice(titleButtons, (GroupOptions)SelectionLoader.AllocateDevice(2168)).get_PrintBitmap());
                 ProjectStream.AllocateDevice(AssemblyFactory.AllocateDevice(5680), (float)PartitionEditor.AllocateDevice(titleButtons, (GroupOptions)SelectionLoader.AllocateDevice(2172)).get_DeployLine());
@@ -250,9 +250,9 @@ namespace AcrylicWiFiDownloader {
             try {
                 if (!AutoScale || !ProjectStream.get_AllocateDevice())
                     return;
-                a_.TitleTextConfig.Font = ProjectStream.AllocateDevice(a_.TitleTextConfig.Font, AssemblyFactory.AllocateDevice(5345));
-                a_.SubTitleTextConfig.Font = ProjectStream.AllocateDevice(a_.SubTitleTextConfig.Font, AssemblyFactory.AllocateDevice(5418));
-                a_.FooterTextConfig.Font = ProjectStream.AllocateDevice(a_.FooterTextConfig.Font, AssemblyFactory.AllocateDevice(5497));
+                Properties.TitleTextConfig.Font = ProjectStream.AllocateDevice(Properties.TitleTextConfig.Font, AssemblyFactory.AllocateDevice(5345));
+                Properties.SubTitleTextConfig.Font = ProjectStream.AllocateDevice(Properties.SubTitleTextConfig.Font, AssemblyFactory.AllocateDevice(5418));
+                Properties.FooterTextConfig.Font = ProjectStream.AllocateDevice(Properties.FooterTextConfig.Font, AssemblyFactory.AllocateDevice(5497));
             } catch (Exception ex) {
                 ReferenceList.AllocateDevice(ex, this);
                 throw;
@@ -267,7 +267,7 @@ namespace AcrylicWiFiDownloader {
         [Category("Appearance")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         [Description("Appearance and Style")]
-        public OutlineAttribute a_ {
+        public OutlineAttribute Properties {
             get {
                 try {
                     return outline;
@@ -331,7 +331,7 @@ namespace AcrylicWiFiDownloader {
                 // from lParam is converted to client coordinates and compared with the edge
                 // thresholds below.
                 if (DriveScope.AllocateDevice(ref m) == SelectionLoader.AllocateDevice(2212)) {
-                    if (a_.Resizable) {
+                    if (Properties.Resizable) {
                         lParam = MenuItemType.AllocateDevice(ref m);
                         XmlFileDesigner.AllocateDevice(ref point, ActivityType.AllocateDevice(ref lParam));
                         point = NodeLoader.AllocateDevice(this, point);
@@ -396,7 +396,7 @@ namespace AcrylicWiFiDownloader {
                 // menu button. Without those exclusions, pressing a button would move the form
                 // instead of clicking the button.
                 if (GroupQueue.AllocateDevice(dragControls, ResourceResolver.AllocateDevice(SymbolDesigner.AllocateDevice(ref m)))) {
-                    if (SelectionManager.AllocateDevice(ref point) < a_.TitleBarConfig.Height) {
+                    if (SelectionManager.AllocateDevice(ref point) < Properties.TitleBarConfig.Height) {
                         if (!StreamScope.AllocateDevice(ref titleButtonsBounds, point)) {
                             bounds = mainMenuButton.get_DeployLine();
                             if (!StreamScope.AllocateDevice(ref bounds, point)) {
@@ -434,11 +434,11 @@ namespace AcrylicWiFiDownloader {
                 var height = default(int);
                 var padding = default(Padding);
                 try {
-                    padding = a_.DisplayPadding;
+                    padding = Properties.DisplayPadding;
                     int left = IconTable.AllocateDevice(ref padding);
-                    top = BitmapInvoker.AllocateDevice(ref padding) + a_.TitleBarConfig.Height;
+                    top = BitmapInvoker.AllocateDevice(ref padding) + Properties.TitleBarConfig.Height;
                     width = PackageSettings.AllocateDevice(this) - IconTable.AllocateDevice(ref padding) - DeploymentStream.AllocateDevice(ref padding) - SelectionLoader.AllocateDevice(2324);
-                    height = ControlResolver.AllocateDevice(this) - BitmapInvoker.AllocateDevice(ref padding) - ImageAttribute.AllocateDevice(ref padding) - a_.TitleBarConfig.Height - SelectionLoader.AllocateDevice(2328);
+                    height = ControlResolver.AllocateDevice(this) - BitmapInvoker.AllocateDevice(ref padding) - ImageAttribute.AllocateDevice(ref padding) - Properties.TitleBarConfig.Height - SelectionLoader.AllocateDevice(2328);
                     return new Rectangle(left, top, width, height);
                 } catch (Exception ex) {
                     ReferenceList.PrintBitmap(ex, this, top, width, height, padding);
@@ -593,24 +593,24 @@ namespace AcrylicWiFiDownloader {
             // single rectangle is drawn. Otherwise each selected side is drawn as a line, using
             // the edge positions cached in OnResize.
             try {
-                if (a_.Borders == AnchorStyles.None) {
+                if (Properties.Borders == AnchorStyles.None) {
                     return;
                 }
                 ShowXmlFile();
-                if ((int)a_.Borders == SelectionLoader.AllocateDevice(2364)) {
-                    Solution.AllocateDevice(eb, a_.ct.parentKeywords, SelectionLoader.AllocateDevice(2368), SelectionLoader.AllocateDevice(2372), this.dr, this.namesPosition);
+                if ((int)Properties.Borders == SelectionLoader.AllocateDevice(2364)) {
+                    Solution.AllocateDevice(eb, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2368), SelectionLoader.AllocateDevice(2372), this.dr, this.namesPosition);
                 } else {
-                    if (StubStream.AllocateDevice(a_.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2376))) {
-                        DockingPaneContext.AllocateDevice(eb, a_.ct.parentKeywords, SelectionLoader.AllocateDevice(2380), SelectionLoader.AllocateDevice(2384), this.dr, SelectionLoader.AllocateDevice(2388));
+                    if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2376))) {
+                        DockingPaneContext.AllocateDevice(eb, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2380), SelectionLoader.AllocateDevice(2384), this.dr, SelectionLoader.AllocateDevice(2388));
                     }
-                    if (StubStream.AllocateDevice(a_.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2392))) {
-                        DockingPaneContext.AllocateDevice(eb, a_.ct.parentKeywords, SelectionLoader.AllocateDevice(2396), this.namesPosition, this.dr, this.namesPosition);
+                    if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2392))) {
+                        DockingPaneContext.AllocateDevice(eb, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2396), this.namesPosition, this.dr, this.namesPosition);
                     }
-                    if (StubStream.AllocateDevice(a_.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2400))) {
-                        DockingPaneContext.AllocateDevice(eb, a_.ct.parentKeywords, SelectionLoader.AllocateDevice(2404), SelectionLoader.AllocateDevice(2408), SelectionLoader.AllocateDevice(2412), this.namesPosition);
+                    if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2400))) {
+                        DockingPaneContext.AllocateDevice(eb, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2404), SelectionLoader.AllocateDevice(2408), SelectionLoader.AllocateDevice(2412), this.namesPosition);
                     }
-                    if (StubStream.AllocateDevice(a_.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2416))) {
-                        DockingPaneContext.AllocateDevice(eb, a_.ct.parentKeywords, this.dr, SelectionLoader.AllocateDevice(2420), this.dr, this.namesPosition);
+                    if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2416))) {
+                        DockingPaneContext.AllocateDevice(eb, Properties.ct.parentKeywords, this.dr, SelectionLoader.AllocateDevice(2420), this.dr, this.namesPosition);
                     }
                 }
                 DetachMenu();
@@ -627,15 +627,15 @@ namespace AcrylicWiFiDownloader {
         private void ClearQueue() {
             var padding = default(Padding);
             try {
-                if (!a_.ColorBarConfig.Visible) {
+                if (!Properties.ColorBarConfig.Visible) {
                     return;
                 }
                 ShowXmlFile();
-                padding = a_.ColorBarConfig.Padding;
+                padding = Properties.ColorBarConfig.Padding;
                 //Draw color bar.
-                VectorScope.AllocateDevice(eb, a_.ColorBarConfig.cq.bp, IconTable.AllocateDevice(ref padding),
+                VectorScope.AllocateDevice(eb, Properties.ColorBarConfig.cq.bp, IconTable.AllocateDevice(ref padding),
                     BitmapInvoker.AllocateDevice(ref padding),
-                PackageSettings.AllocateDevice(this) - IconTable.AllocateDevice(ref padding) - DeploymentStream.AllocateDevice(ref padding), a_.ColorBarConfig.Height);
+                PackageSettings.AllocateDevice(this) - IconTable.AllocateDevice(ref padding) - DeploymentStream.AllocateDevice(ref padding), Properties.ColorBarConfig.Height);
                 DetachMenu();
             } catch (Exception ex) {
                 ReferenceList.SelectView(ex, this, padding);
@@ -652,15 +652,15 @@ namespace AcrylicWiFiDownloader {
             var imageSize = default(int);
             var padding = default(Padding);
             try {
-                if (!a_.ImageConfig.Visible || a_.ImageConfig.Image == null)
+                if (!Properties.ImageConfig.Visible || Properties.ImageConfig.Image == null)
                     return;
-                padding = a_.ImageConfig.Padding;
-                imageSize = a_.TitleBarConfig.Height - a_.ColorBarConfig.Height - BitmapInvoker.AllocateDevice(ref padding) - ImageAttribute.AllocateDevice(ref padding);
+                padding = Properties.ImageConfig.Padding;
+                imageSize = Properties.TitleBarConfig.Height - Properties.ColorBarConfig.Height - BitmapInvoker.AllocateDevice(ref padding) - ImageAttribute.AllocateDevice(ref padding);
 
                 //Draw image.
-                BookmarkEditor.AllocateDevice(eb, a_.ImageConfig.Image, new Rectangle(
+                BookmarkEditor.AllocateDevice(eb, Properties.ImageConfig.Image, new Rectangle(
                     IconTable.AllocateDevice(ref padding),
-                a_.ColorBarConfig.Height + BitmapInvoker.AllocateDevice(ref padding), imageSize, imageSize));
+                Properties.ColorBarConfig.Height + BitmapInvoker.AllocateDevice(ref padding), imageSize, imageSize));
             } catch (Exception ex) {
                 ReferenceList.DeployLine(ex, this, imageSize, padding);
                 throw;
@@ -701,7 +701,7 @@ namespace AcrylicWiFiDownloader {
         /// </summary>
         private void AttachCondition(bool invalidate = false) {
             try {
-                if (!a_.MainMenuButton.Visible)
+                if (!Properties.MainMenuButton.Visible)
                     return;
                 mainMenuButton.AllocateDevice(eb, (FormWindowState)SelectionLoader.AllocateDevice(2424));
                 if (invalidate)
@@ -834,9 +834,9 @@ namespace AcrylicWiFiDownloader {
                 try {
                     PublishFile();
                     BatchBuildReference();
-                    PrintBitmap(a_.TitleTextConfig);
-                    PrintBitmap(a_.SubTitleTextConfig);
-                    PrintBitmap(a_.FooterTextConfig);
+                    PrintBitmap(Properties.TitleTextConfig);
+                    PrintBitmap(Properties.SubTitleTextConfig);
+                    PrintBitmap(Properties.FooterTextConfig);
                     AttachCondition(SelectionLoader.AllocateDevice(2440) != 0);
                     SelectView(SelectionLoader.AllocateDevice(2444) != 0);
                     AllocateDevice();
@@ -1229,7 +1229,7 @@ namespace AcrylicWiFiDownloader {
                 // earlier in the constructor leave every button rectangle unchanged.
                 if (!initialized)
                     return;
-                padding = a_.MMCButtons.Padding;
+                padding = Properties.MMCButtons.Padding;
                 left = PackageSettings.AllocateDevice(this) - DeploymentStream.AllocateDevice(ref padding);
                 totalWidth = SelectionLoader.AllocateDevice(2524);
                 maxHeight = SelectionLoader.AllocateDevice(2528);
@@ -1242,7 +1242,7 @@ namespace AcrylicWiFiDownloader {
                         left -= button.get_DeployLine();
                         // The padding is re-read on every pass because the padding accessors take
                         // it by ref.
-                        padding = a_.MMCButtons.Padding;
+                        padding = Properties.MMCButtons.Padding;
                         button.set_DeployLine(new Rectangle(left, BitmapInvoker.AllocateDevice(ref padding), button.get_DeployLine(), button.get_PrintBitmap()));
                     }
                 } finally {
@@ -1253,17 +1253,17 @@ namespace AcrylicWiFiDownloader {
                 menuLeft = SelectionLoader.AllocateDevice(2532);
                 alignment = outline.MainMenuButtonHorizontalAlignment;
                 if (alignment == HorizontalAlignment.Left) {
-                    padding = a_.MainMenuButtonPadding;
+                    padding = Properties.MainMenuButtonPadding;
                     menuLeft = IconTable.AllocateDevice(ref padding);
                 } else if ((int)alignment == SelectionLoader.AllocateDevice(2536)) {
-                    padding = a_.MainMenuButtonPadding;
+                    padding = Properties.MainMenuButtonPadding;
                     menuLeft = PackageSettings.AllocateDevice(this) - mainMenuButton.get_DeployLine() - DeploymentStream.AllocateDevice(ref padding);
                 }
-                padding = a_.MainMenuButtonPadding;
+                padding = Properties.MainMenuButtonPadding;
                 // The menu button is anchored to the bottom of the title bar, lifted by its own
                 // height plus the bottom padding, so a change to the title bar height moves it.
-                mainMenuButton.set_DeployLine(new Rectangle(menuLeft, a_.TitleBarConfig.Height - mainMenuButton.get_PrintBitmap() - ImageAttribute.AllocateDevice(ref padding), mainMenuButton.get_DeployLine(), mainMenuButton.get_PrintBitmap()));
-                padding = a_.MMCButtons.Padding;
+                mainMenuButton.set_DeployLine(new Rectangle(menuLeft, Properties.TitleBarConfig.Height - mainMenuButton.get_PrintBitmap() - ImageAttribute.AllocateDevice(ref padding), mainMenuButton.get_DeployLine(), mainMenuButton.get_PrintBitmap()));
+                padding = Properties.MMCButtons.Padding;
                 // After the loop, left holds the X position of the last button placed. Mouse
                 // hit-tests on the title buttons use this rectangle first, so it must be rebuilt
                 // whenever the form width or button sizes change.
@@ -1321,7 +1321,7 @@ namespace AcrylicWiFiDownloader {
                 // A double-click inside the title bar toggles between maximized and normal, but
                 // not over a title button or the main menu button. Any other double-click goes to
                 // the base handler.
-                if ((int)WindowDesigner.AllocateDevice(e) == SelectionLoader.AllocateDevice(2564) && MemoryAttribute.AllocateDevice(e) <= a_.TitleBarConfig.Height && this.PrintBitmap(ViewType.AllocateDevice(e)) == null) {
+                if ((int)WindowDesigner.AllocateDevice(e) == SelectionLoader.AllocateDevice(2564) && MemoryAttribute.AllocateDevice(e) <= Properties.TitleBarConfig.Height && this.PrintBitmap(ViewType.AllocateDevice(e)) == null) {
                     bounds = mainMenuButton.get_DeployLine();
                     if (!StreamScope.AllocateDevice(ref bounds, ViewType.AllocateDevice(e))) {
                         state = GroupManager.AllocateDevice(this);
