@@ -95,7 +95,7 @@ namespace AcrylicWiFiDownloader {
         /// <summary>
         /// The <see cref="BufferedGraphicsContext"/> for <see cref="ProjectStack"/>.
         /// </summary>
-        protected readonly BufferedGraphicsContext dx;
+        protected readonly BufferedGraphicsContext bufferedGraphicsContext;
         private readonly bool initialized;
         private BufferedGraphics? bufferedGraphics = null;
         private bool isDisposing = false;
@@ -103,34 +103,34 @@ namespace AcrylicWiFiDownloader {
         /// <summary>
         /// The <see cref="BufferedGraphics.Graphics"/> for <see cref="ProjectStack"/>.
         /// </summary>
-        protected Graphics? eb = null;
+        protected Graphics? graphics = null;
 
         /// <summary>
         /// The <see cref="SolidBrush"/> used for background painting.
         /// </summary>
-        protected readonly SolidBrush ec = new SolidBrush(DirectoryScope.AllocateDevice());
+        protected readonly SolidBrush backgroundBrush = new SolidBrush(DirectoryScope.AllocateDevice());
 
         private bool overrideCursor;
 
         /// <summary>
         /// Invoked when the maximize button is clicked.
         /// </summary>
-        protected Action? ee;
+        protected Action? MaximizeClick;
 
         /// <summary>
         /// Invoked when the minimize button is clicked.
         /// </summary>
-        protected Action? ef;
+        protected Action? MinimizeClick;
 
         /// <summary>
         /// Invoked when the close button is clicked.
         /// </summary>
-        protected Action? eg;
+        protected Action? CloseClick;
 
         /// <summary>
         /// Invoked when the main menu button is clicked.
         /// </summary>
-        protected Action? eh;
+        protected Action? MainMenuClick;
 
         private Rectangle titleButtonsBounds = Rectangle.Empty;
         private MenuSite? mainMenuButton;
@@ -188,7 +188,7 @@ namespace AcrylicWiFiDownloader {
             IconProvider.AllocateDevice(this);
             LineOptions.AllocateDevice(dragControls, this);
             drawSuspended = SelectionLoader.AllocateDevice(2792) != 0;
-            dx = TemplateCollection.AllocateDevice();
+            bufferedGraphicsContext = TemplateCollection.AllocateDevice();
             // initialized is set only after the buffer context is created. Until then, layout and
             // painting return early.
             initialized = SelectionLoader.AllocateDevice(2796) != 0;
@@ -492,8 +492,8 @@ namespace AcrylicWiFiDownloader {
             // The current smoothing mode is saved in a single field. Each call must be paired with
             // DetachMenu before the next call, or the first saved mode is lost.
             try {
-                savedSmoothingMode = BookmarkSite.AllocateDevice(eb);
-                WindowTree.AllocateDevice(eb, (SmoothingMode)SelectionLoader.AllocateDevice(2344));
+                savedSmoothingMode = BookmarkSite.AllocateDevice(graphics);
+                WindowTree.AllocateDevice(graphics, (SmoothingMode)SelectionLoader.AllocateDevice(2344));
             } catch (Exception ex) {
                 ReferenceList.AllocateDevice(ex, this);
                 throw;
@@ -505,7 +505,7 @@ namespace AcrylicWiFiDownloader {
         /// </summary>
         protected void DetachMenu() {
             try {
-                WindowTree.AllocateDevice(eb, savedSmoothingMode);
+                WindowTree.AllocateDevice(graphics, savedSmoothingMode);
             } catch (Exception ex) {
                 ReferenceList.AllocateDevice(ex, this);
                 throw;
@@ -519,10 +519,10 @@ namespace AcrylicWiFiDownloader {
             // Saves both modes in single fields. Each call must be followed by ListComponent
             // before the next call.
             try {
-                savedSmoothingMode = BookmarkSite.AllocateDevice(eb);
-                savedInterpolationMode = BookmarkCollection.AllocateDevice(eb);
-                DriveSet.AllocateDevice(eb, (InterpolationMode)SelectionLoader.AllocateDevice(2348));
-                WindowTree.AllocateDevice(eb, (SmoothingMode)SelectionLoader.AllocateDevice(2352));
+                savedSmoothingMode = BookmarkSite.AllocateDevice(graphics);
+                savedInterpolationMode = BookmarkCollection.AllocateDevice(graphics);
+                DriveSet.AllocateDevice(graphics, (InterpolationMode)SelectionLoader.AllocateDevice(2348));
+                WindowTree.AllocateDevice(graphics, (SmoothingMode)SelectionLoader.AllocateDevice(2352));
             } catch (Exception ex) {
                 ReferenceList.AllocateDevice(ex, this);
                 throw;
@@ -534,8 +534,8 @@ namespace AcrylicWiFiDownloader {
         /// </summary>
         protected void ListComponent() {
             try {
-                WindowTree.AllocateDevice(eb, savedSmoothingMode);
-                DriveSet.AllocateDevice(eb, savedInterpolationMode);
+                WindowTree.AllocateDevice(graphics, savedSmoothingMode);
+                DriveSet.AllocateDevice(graphics, savedInterpolationMode);
             } catch (Exception ex) {
                 ReferenceList.AllocateDevice(ex, this);
                 throw;
@@ -576,7 +576,7 @@ namespace AcrylicWiFiDownloader {
             // must not be nested.
             try {
                 ShowXmlFile();
-                VectorScope.AllocateDevice(eb, ec, SelectionLoader.AllocateDevice(2356), SelectionLoader.AllocateDevice(2360),
+                VectorScope.AllocateDevice(graphics, backgroundBrush, SelectionLoader.AllocateDevice(2356), SelectionLoader.AllocateDevice(2360),
                 PackageSettings.AllocateDevice(this), ControlResolver.AllocateDevice(this));
                 DetachMenu();
             } catch (Exception ex) {
@@ -598,19 +598,19 @@ namespace AcrylicWiFiDownloader {
                 }
                 ShowXmlFile();
                 if ((int)Properties.Borders == SelectionLoader.AllocateDevice(2364)) {
-                    Solution.AllocateDevice(eb, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2368), SelectionLoader.AllocateDevice(2372), this.dr, this.namesPosition);
+                    Solution.AllocateDevice(graphics, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2368), SelectionLoader.AllocateDevice(2372), this.dr, this.namesPosition);
                 } else {
                     if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2376))) {
-                        DockingPaneContext.AllocateDevice(eb, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2380), SelectionLoader.AllocateDevice(2384), this.dr, SelectionLoader.AllocateDevice(2388));
+                        DockingPaneContext.AllocateDevice(graphics, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2380), SelectionLoader.AllocateDevice(2384), this.dr, SelectionLoader.AllocateDevice(2388));
                     }
                     if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2392))) {
-                        DockingPaneContext.AllocateDevice(eb, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2396), this.namesPosition, this.dr, this.namesPosition);
+                        DockingPaneContext.AllocateDevice(graphics, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2396), this.namesPosition, this.dr, this.namesPosition);
                     }
                     if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2400))) {
-                        DockingPaneContext.AllocateDevice(eb, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2404), SelectionLoader.AllocateDevice(2408), SelectionLoader.AllocateDevice(2412), this.namesPosition);
+                        DockingPaneContext.AllocateDevice(graphics, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2404), SelectionLoader.AllocateDevice(2408), SelectionLoader.AllocateDevice(2412), this.namesPosition);
                     }
                     if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2416))) {
-                        DockingPaneContext.AllocateDevice(eb, Properties.ct.parentKeywords, this.dr, SelectionLoader.AllocateDevice(2420), this.dr, this.namesPosition);
+                        DockingPaneContext.AllocateDevice(graphics, Properties.ct.parentKeywords, this.dr, SelectionLoader.AllocateDevice(2420), this.dr, this.namesPosition);
                     }
                 }
                 DetachMenu();
@@ -633,7 +633,7 @@ namespace AcrylicWiFiDownloader {
                 ShowXmlFile();
                 padding = Properties.ColorBarConfig.Padding;
                 //Draw color bar.
-                VectorScope.AllocateDevice(eb, Properties.ColorBarConfig.cq.bp, IconTable.AllocateDevice(ref padding),
+                VectorScope.AllocateDevice(graphics, Properties.ColorBarConfig.cq.bp, IconTable.AllocateDevice(ref padding),
                     BitmapInvoker.AllocateDevice(ref padding),
                 PackageSettings.AllocateDevice(this) - IconTable.AllocateDevice(ref padding) - DeploymentStream.AllocateDevice(ref padding), Properties.ColorBarConfig.Height);
                 DetachMenu();
@@ -658,7 +658,7 @@ namespace AcrylicWiFiDownloader {
                 imageSize = Properties.TitleBarConfig.Height - Properties.ColorBarConfig.Height - BitmapInvoker.AllocateDevice(ref padding) - ImageAttribute.AllocateDevice(ref padding);
 
                 //Draw image.
-                BookmarkEditor.AllocateDevice(eb, Properties.ImageConfig.Image, new Rectangle(
+                BookmarkEditor.AllocateDevice(graphics, Properties.ImageConfig.Image, new Rectangle(
                     IconTable.AllocateDevice(ref padding),
                 Properties.ColorBarConfig.Height + BitmapInvoker.AllocateDevice(ref padding), imageSize, imageSize));
             } catch (Exception ex) {
@@ -681,7 +681,7 @@ namespace AcrylicWiFiDownloader {
                     while (ActivatorLayout.AllocateDevice(ref enumerator)) {
                         button = DomainTable.AllocateDevice(ref enumerator);
                         if (button.Visible) {
-                            button.AllocateDevice(eb, GroupManager.AllocateDevice(this));
+                            button.AllocateDevice(graphics, GroupManager.AllocateDevice(this));
                         }
                     }
                 } finally {
@@ -703,7 +703,7 @@ namespace AcrylicWiFiDownloader {
             try {
                 if (!Properties.MainMenuButton.Visible)
                     return;
-                mainMenuButton.AllocateDevice(eb, (FormWindowState)SelectionLoader.AllocateDevice(2424));
+                mainMenuButton.AllocateDevice(graphics, (FormWindowState)SelectionLoader.AllocateDevice(2424));
                 if (invalidate)
                     ProcessManager.AllocateDevice(this, mainMenuButton.get_DeployLine());
             } catch (Exception ex) {
@@ -745,7 +745,7 @@ namespace AcrylicWiFiDownloader {
                 if (SelectionService.AllocateDevice(textConfig.Text))
                     return;
                 padding = textConfig.Padding;
-                ComponentEventArgs.AllocateDevice(eb, textConfig.Text, textConfig.Font, new Point(IconTable.AllocateDevice(ref padding),
+                ComponentEventArgs.AllocateDevice(graphics, textConfig.Text, textConfig.Font, new Point(IconTable.AllocateDevice(ref padding),
                 BitmapInvoker.AllocateDevice(ref padding)), textConfig.Color, textConfig.TextFormatFlags);
             } catch (Exception ex) {
                 ReferenceList.DeployLine(ex, this, textConfig, padding);
@@ -773,7 +773,7 @@ namespace AcrylicWiFiDownloader {
                     textSize = ActionScope.AllocateDevice(PathOptions.AllocateDevice(lines.get_AllocateDevice(), index).Text, PathOptions.AllocateDevice(lines.get_AllocateDevice(), index).Font);
 
                     //Draw text lines.
-                    ComponentEventArgs.AllocateDevice(eb, PathOptions.AllocateDevice(lines.get_AllocateDevice(), index).Text, PathOptions.AllocateDevice(lines.get_AllocateDevice(), index).Font, location, PathOptions.AllocateDevice(lines.get_AllocateDevice(), index).Color, lines.TextFormatFlags);
+                    ComponentEventArgs.AllocateDevice(graphics, PathOptions.AllocateDevice(lines.get_AllocateDevice(), index).Text, PathOptions.AllocateDevice(lines.get_AllocateDevice(), index).Font, location, PathOptions.AllocateDevice(lines.get_AllocateDevice(), index).Color, lines.TextFormatFlags);
                     PartitionDesigner.AllocateDevice(ref location, DeploymentDictionary.AllocateDevice(ref location) + (FormList.AllocateDevice(ref textSize) - SelectionLoader.AllocateDevice(2432)));
                 }
             } catch (Exception ex) {
@@ -820,7 +820,7 @@ namespace AcrylicWiFiDownloader {
                 // There is nothing to paint while drawing is suspended, before initialization,
                 // when the form is not visible, or before OrderControl has created the buffer
                 // graphics.
-                if (drawSuspended || !initialized || !TemplateInvoker.AllocateDevice(this) || eb == null)
+                if (drawSuspended || !initialized || !TemplateInvoker.AllocateDevice(this) || graphics == null)
                     return;
                 bounds = ControlSet.AllocateDevice(this);
                 // A form with zero width or height is skipped, since a zero-sized buffer cannot be
@@ -913,7 +913,7 @@ namespace AcrylicWiFiDownloader {
             set {
                 try {
                     PageScope.AllocateDevice(this, value);
-                    OptionsSite.AllocateDevice(this.ec, DomainContext.AllocateDevice(this));
+                    OptionsSite.AllocateDevice(this.backgroundBrush, DomainContext.AllocateDevice(this));
                 } catch (Exception ex) {
                     ReferenceList.SelectView(ex, this, value);
                     throw;
@@ -1078,26 +1078,26 @@ namespace AcrylicWiFiDownloader {
         /// <summary>
         /// Recreates the back buffer to match the current form size. The old buffer and its
         /// Graphics are released first, so each resize does not leak one. The buffer graphics is
-        /// then stored in eb, which every drawing helper uses.
+        /// then stored in graphics, which every drawing helper uses.
         /// </summary>
         private void OrderControl() {
             var bounds = default(Rectangle);
             try {
-                // No buffer is created before initialization or while disposing, so eb stays null
-                // and DeployLine returns early.
+                // No buffer is created before initialization or while disposing, so graphics
+                // stays null and DeployLine returns early.
                 if (!initialized || isDisposing) { return; }
                 // The context's maximum buffer size is set from the form size plus a margin before
                 // the new buffer is allocated. The buffer must fit inside this maximum.
-                CommandCollection.AllocateDevice(dx, new Size(DomainLoader.AllocateDevice(PackageSettings.AllocateDevice(this) + SelectionLoader.AllocateDevice(2480), SelectionLoader.AllocateDevice(2484)) + SelectionLoader.AllocateDevice(2488),
+                CommandCollection.AllocateDevice(bufferedGraphicsContext, new Size(DomainLoader.AllocateDevice(PackageSettings.AllocateDevice(this) + SelectionLoader.AllocateDevice(2480), SelectionLoader.AllocateDevice(2484)) + SelectionLoader.AllocateDevice(2488),
                 DomainLoader.AllocateDevice(ControlResolver.AllocateDevice(this) + SelectionLoader.AllocateDevice(2492), SelectionLoader.AllocateDevice(2496))));
                 if (bufferedGraphics != null)
                     ProcessService.AllocateDevice(bufferedGraphics);
-                if (eb != null)
-                    OutlineProvider.AllocateDevice(eb);
+                if (graphics != null)
+                    OutlineProvider.AllocateDevice(graphics);
                 QueueTable.AllocateDevice(ref bounds, SelectionLoader.AllocateDevice(2500), SelectionLoader.AllocateDevice(2504), DomainLoader.AllocateDevice(PackageSettings.AllocateDevice(this), SelectionLoader.AllocateDevice(2508)),
                 DomainLoader.AllocateDevice(ControlResolver.AllocateDevice(this), SelectionLoader.AllocateDevice(2512)));
-                bufferedGraphics = PartitionSettings.AllocateDevice(dx, FileProvider.AllocateDevice(this), bounds);
-                eb = AssemblySet.AllocateDevice(bufferedGraphics);
+                bufferedGraphics = PartitionSettings.AllocateDevice(bufferedGraphicsContext, FileProvider.AllocateDevice(this), bounds);
+                graphics = AssemblySet.AllocateDevice(bufferedGraphics);
                 // The smoothing mode is set on the new Graphics. ShowXmlFile and DetachMenu save
                 // and restore this mode around each flat fill.
                 WindowTree.AllocateDevice(AssemblySet.AllocateDevice(bufferedGraphics), (SmoothingMode)SelectionLoader.AllocateDevice(2516));
@@ -1124,7 +1124,7 @@ namespace AcrylicWiFiDownloader {
                 if (disposing) {
                     if (components != null)
                         components.Dispose();
-                    ec.Dispose();
+                    backgroundBrush.Dispose();
                     // The buffer is released only on the managed path, because it is a managed
                     // object.
                     if (bufferedGraphics != null) {
@@ -1146,11 +1146,11 @@ namespace AcrylicWiFiDownloader {
         /// <summary>
         /// Handles the maximize button.
         /// </summary>
-        internal void NavigateXmlFile() {
+        internal void OnMaximizeClick() {
             // The delegate is copied to a local, so a handler cleared between the check and the
             // call cannot cause a null invocation.
             try {
-                var s = ee;
+                var s = MaximizeClick;
                 if (s == null)
                     return;
                 MenuTree.AllocateDevice(s);
@@ -1163,9 +1163,9 @@ namespace AcrylicWiFiDownloader {
         /// <summary>
         /// Handles the minimize button.
         /// </summary>
-        internal void FreeResource() {
+        internal void OnMinimizeClick() {
             try {
-                var s = ef;
+                var s = MinimizeClick;
                 if (s == null)
                     return;
                 MenuTree.AllocateDevice(s);
@@ -1178,9 +1178,9 @@ namespace AcrylicWiFiDownloader {
         /// <summary>
         /// Handles the close button.
         /// </summary>
-        internal void FormatMenuItem() {
+        internal void OnCloseClick() {
             try {
-                var s = eg;
+                var s = CloseClick;
                 if (s == null)
                     return;
                 MenuTree.AllocateDevice(s);
@@ -1193,9 +1193,9 @@ namespace AcrylicWiFiDownloader {
         /// <summary>
         /// Handles the main menu button.
         /// </summary>
-        internal void UncheckRegistry() {
+        internal void OnMainMenuClick() {
             try {
-                var s = eh;
+                var s = MainMenuClick;
                 if (s == null)
                     return;
                 MenuTree.AllocateDevice(s);
@@ -1289,20 +1289,20 @@ namespace AcrylicWiFiDownloader {
                 switch ((int)type - SelectionLoader.AllocateDevice(2540)) {
                     case 2:
                         AssemblyEventArgs.AllocateDevice(this);
-                        FormatMenuItem();
+                        OnCloseClick();
                         break;
                     case 1:
                         // Toggles between the two window states depending on the current state.
                         BuilderType.AllocateDevice(this, (FormWindowState)((int)GroupManager.AllocateDevice(this) == SelectionLoader.AllocateDevice(2548) ? SelectionLoader.AllocateDevice(2556) : SelectionLoader.AllocateDevice(2552)));
-                        NavigateXmlFile();
+                        OnMaximizeClick();
                         break;
                     case 0:
                         BuilderType.AllocateDevice(this, (FormWindowState)SelectionLoader.AllocateDevice(2560));
-                        FreeResource();
+                        OnMinimizeClick();
                         break;
                     default:
                         if ((int)type == SelectionLoader.AllocateDevice(2544))
-                            UncheckRegistry();
+                            OnMainMenuClick();
                         break;
                 }
             } catch (Exception ex) {
