@@ -121,10 +121,8 @@ namespace AcrylicWiFiDownloader
             // indexes read, not on the order of these lines.
             string[] array = GroupScope.AllocateDevice(SelectionLoader.GetInt32(668));
             array[SelectionLoader.GetInt32(672)] = ServerCollection.UpdateOutline;
-            string[] array2 = array;
-            int num = SelectionLoader.GetInt32(676);
             char directorySeparatorChar = Path.DirectorySeparatorChar;
-            array2[num] = NetworkResolver.AllocateDevice(ref directorySeparatorChar);
+            array[SelectionLoader.GetInt32(676)] = NetworkResolver.AllocateDevice(ref directorySeparatorChar);
             array[SelectionLoader.GetInt32(680)] = AssemblyFactory.AllocateDevice(3084);
             array[SelectionLoader.GetInt32(684)] = p;
             array[SelectionLoader.GetInt32(688)] = AssemblyFactory.AllocateDevice(3109);

@@ -44,8 +44,7 @@ namespace AcrylicWiFiDownloader
                 {
                     // Setting the same colour again returns early and leaves both pen and brush
                     // untouched.
-                    bool flag = ContextEventArgs.AllocateDevice(ContextStream.AllocateDevice(this.bp), value);
-                    if (flag)
+                    if (ContextEventArgs.AllocateDevice(ContextStream.AllocateDevice(this.bp), value))
                     {
                         return;
                     }
