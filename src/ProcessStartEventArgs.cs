@@ -6,9 +6,9 @@ namespace AcrylicWiFiDownloader
     /// Event data for a process start. It holds the started process, or the error if the start
     /// failed, and a Handled flag that handlers can set.
     /// </summary>
-    internal sealed class IconInfo : EventArgs
+    internal sealed class ProcessStartEventArgs : EventArgs
     {
-        internal IconInfo(System.Diagnostics.Process process, Exception exception)
+        internal ProcessStartEventArgs(System.Diagnostics.Process process, Exception exception)
         {
             // The initial value of Handled is read from the data table rather than fixed in code.
             this.handled = (SelectionLoader.GetInt32(4412) != 0);
