@@ -7,9 +7,9 @@ namespace AcrylicWiFiDownloader
     /// Event data holding the parsed key and value pairs together with the exception raised while
     /// producing them. Either one may be null.
     /// </summary>
-    internal sealed class MemoryQueue : EventArgs
+    internal sealed class ParsedDataEventArgs : EventArgs
     {
-        internal MemoryQueue(Dictionary<string, string> parsedData, Exception exception)
+        internal ParsedDataEventArgs(Dictionary<string, string> parsedData, Exception exception)
         {
             this.values = parsedData;
             this.error = exception;

@@ -5,5 +5,5 @@ namespace AcrylicWiFiDownloader
 	/// </summary>
 	/// <param name="sender">The sender.</param>
 	/// <param name="e">The e.</param>
-	internal delegate void PageStack(object sender, MemoryQueue e);
+	internal delegate void ParsedDataEventHandler(object sender, ParsedDataEventArgs e);
 }
