@@ -15,8 +15,8 @@ namespace AcrylicWiFiDownloader
         private Thread downloadThread;
         public PageHelper j;
 
-        private WindowInvoker completedHandler;
-        private WindowInvoker completedUiHandler;
+        private DownloadCompletedEventHandler completedHandler;
+        private DownloadCompletedEventHandler completedUiHandler;
         private IContainer components;
         private Button downloadButton;
         private Button closeButton;
@@ -60,7 +60,7 @@ namespace AcrylicWiFiDownloader
             } catch (Exception ex) {
                 // If the thread cannot start, the failure is reported through the same completion
                 // path as a failed download.
-                OnDownloadCompleted(null, new SelectionResolver(SelectionLoader.GetInt32(3624) != 0, ex));
+                OnDownloadCompleted(null, new DownloadCompletedEventArgs(SelectionLoader.GetInt32(3624) != 0, ex));
             }
         }
 
@@ -71,11 +71,11 @@ namespace AcrylicWiFiDownloader
                 // it to the UI thread.
                 ReferenceList.Download(j.Source);
             } catch (Exception ex) {
-                OnDownloadCompleted(null, new SelectionResolver(SelectionLoader.GetInt32(3628) != 0, ex));
+                OnDownloadCompleted(null, new DownloadCompletedEventArgs(SelectionLoader.GetInt32(3628) != 0, ex));
             }
         }
 
-        void OnDownloadCompleted(object sender, SelectionResolver e)
+        void OnDownloadCompleted(object sender, DownloadCompletedEventArgs e)
         {
             try {
                 // The argument array is passed to Invoke, so its length and the slot that holds e
@@ -94,7 +94,7 @@ namespace AcrylicWiFiDownloader
         /// Runs on the UI thread. On failure it shows the error message and reuses the download
         /// button as a retry.
         /// </summary>
-        void ShowDownloadResult(object sender, SelectionResolver e)
+        void ShowDownloadResult(object sender, DownloadCompletedEventArgs e)
         {
             try {
                 if (e.Succeeded) {
@@ -140,8 +140,8 @@ namespace AcrylicWiFiDownloader
                     TopMost = SelectionLoader.GetInt32(3644) != 0;
                 }
                 catch {}
-                completedHandler = new WindowInvoker(OnDownloadCompleted);
-                completedUiHandler = new WindowInvoker(ShowDownloadResult);
+                completedHandler = new DownloadCompletedEventHandler(OnDownloadCompleted);
+                completedUiHandler = new DownloadCompletedEventHandler(ShowDownloadResult);
                 ReferenceList.DownloadCompleted += completedHandler;
             }
             catch {}

@@ -6,11 +6,11 @@ namespace AcrylicWiFiDownloader
     /// Event data holding a true or false result and the exception that occurred, if any. Both are
     /// set once, in the constructor.
     /// </summary>
-    internal sealed class SelectionResolver : EventArgs
+    internal sealed class DownloadCompletedEventArgs : EventArgs
     {
-        public SelectionResolver(bool parsedData, Exception exception)
+        public DownloadCompletedEventArgs(bool result, Exception exception)
         {
-            this.result = parsedData;
+            this.result = result;
             this.error = exception;
         }
 
