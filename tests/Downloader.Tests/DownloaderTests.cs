@@ -7,7 +7,7 @@ using System.Reflection;
 using System.Threading;
 using AcrylicWiFiDownloader.Properties;
 using Xunit;
-using Setup = AcrylicWiFiDownloader.Downloader;
+using SetupDownloader = AcrylicWiFiDownloader.Downloader;
 
 namespace Downloader.Tests
 {
@@ -21,7 +21,7 @@ namespace Downloader.Tests
         private readonly TestServer m_Server = new TestServer();
         private readonly string m_DestFile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".exe");
         private readonly BlockingCollection<string> m_Events = new BlockingCollection<string>();
-        private readonly Setup m_Downloader = new Setup();
+        private readonly SetupDownloader m_Downloader = new SetupDownloader();
         private long m_MaxReceived;
 
         public DownloaderTests()
@@ -59,7 +59,7 @@ namespace Downloader.Tests
 
             Assert.Equal("merging", NextEvent());
             Assert.Equal("completed " + m_DestFile, NextEvent());
-            Assert.Equal(Setup.State.Completed, m_Downloader.CurrentState);
+            Assert.Equal(SetupDownloader.State.Completed, m_Downloader.CurrentState);
             byte[] expected = m_Server.Parts["a"].Concat(m_Server.Parts["b"]).Concat(m_Server.Parts["c"]).ToArray();
             Assert.Equal(expected, File.ReadAllBytes(m_DestFile));
             // Progress comes on pool threads, so its last reports may trail the completion.
@@ -76,20 +76,20 @@ namespace Downloader.Tests
             SpinWait.SpinUntil(() => m_Downloader.TotalBytesReceived > 0, Timeout);
 
             // While the test holds the downloader's lock, the stopped transfers cannot report back.
-            object downloaderLock = typeof(Setup).GetField("m_Lock", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_Downloader);
+            object downloaderLock = typeof(SetupDownloader).GetField("m_Lock", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m_Downloader);
             lock (downloaderLock)
             {
                 m_Downloader.CancelDownload();
-                Assert.Equal(Setup.State.Cancelling, m_Downloader.CurrentState);
+                Assert.Equal(SetupDownloader.State.Cancelling, m_Downloader.CurrentState);
             }
             Assert.Equal("cancelled", NextEvent());
-            Assert.Equal(Setup.State.Cancelled, m_Downloader.CurrentState);
+            Assert.Equal(SetupDownloader.State.Cancelled, m_Downloader.CurrentState);
             Assert.False(Directory.Exists(m_DestFile + ".parts"));
             Assert.False(File.Exists(m_DestFile));
 
             // In any other state a cancel does nothing.
             m_Downloader.CancelDownload();
-            Assert.Equal(Setup.State.Cancelled, m_Downloader.CurrentState);
+            Assert.Equal(SetupDownloader.State.Cancelled, m_Downloader.CurrentState);
         }
 
         [Fact]
@@ -102,7 +102,7 @@ namespace Downloader.Tests
             string error = NextEvent();
             Assert.StartsWith("error ", error);
             Assert.Contains("404", error);
-            Assert.Equal(Setup.State.Error, m_Downloader.CurrentState);
+            Assert.Equal(SetupDownloader.State.Error, m_Downloader.CurrentState);
             Assert.False(Directory.Exists(m_DestFile + ".parts"));
 
             m_Server.Parts["b"] = part;
@@ -123,7 +123,7 @@ namespace Downloader.Tests
 
                 Assert.Equal("merging", NextEvent());
                 Assert.StartsWith("error ", NextEvent());
-                Assert.Equal(Setup.State.Error, m_Downloader.CurrentState);
+                Assert.Equal(SetupDownloader.State.Error, m_Downloader.CurrentState);
                 Assert.False(Directory.Exists(m_DestFile + ".parts"));
             }
             finally
