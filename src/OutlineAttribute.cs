@@ -205,7 +205,7 @@ namespace AcrylicWiFiDownloader
             {
                 try
                 {
-                    return borderSettings.AllocateDevice;
+                    return borderSettings.Color;
                 }
                 catch (Exception exception)
                 {
@@ -217,7 +217,7 @@ namespace AcrylicWiFiDownloader
             {
                 try
                 {
-                    borderSettings.AllocateDevice = value;
+                    borderSettings.Color = value;
                 }
                 catch (Exception exception)
                 {

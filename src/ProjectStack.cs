@@ -598,19 +598,19 @@ namespace AcrylicWiFiDownloader {
                 }
                 ShowXmlFile();
                 if ((int)Properties.Borders == SelectionLoader.AllocateDevice(2364)) {
-                    Solution.AllocateDevice(graphics, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2368), SelectionLoader.AllocateDevice(2372), this.dr, this.namesPosition);
+                    Solution.AllocateDevice(graphics, Properties.borderSettings.Pen, SelectionLoader.AllocateDevice(2368), SelectionLoader.AllocateDevice(2372), this.dr, this.namesPosition);
                 } else {
                     if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2376))) {
-                        DockingPaneContext.AllocateDevice(graphics, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2380), SelectionLoader.AllocateDevice(2384), this.dr, SelectionLoader.AllocateDevice(2388));
+                        DockingPaneContext.AllocateDevice(graphics, Properties.borderSettings.Pen, SelectionLoader.AllocateDevice(2380), SelectionLoader.AllocateDevice(2384), this.dr, SelectionLoader.AllocateDevice(2388));
                     }
                     if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2392))) {
-                        DockingPaneContext.AllocateDevice(graphics, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2396), this.namesPosition, this.dr, this.namesPosition);
+                        DockingPaneContext.AllocateDevice(graphics, Properties.borderSettings.Pen, SelectionLoader.AllocateDevice(2396), this.namesPosition, this.dr, this.namesPosition);
                     }
                     if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2400))) {
-                        DockingPaneContext.AllocateDevice(graphics, Properties.ct.parentKeywords, SelectionLoader.AllocateDevice(2404), SelectionLoader.AllocateDevice(2408), SelectionLoader.AllocateDevice(2412), this.namesPosition);
+                        DockingPaneContext.AllocateDevice(graphics, Properties.borderSettings.Pen, SelectionLoader.AllocateDevice(2404), SelectionLoader.AllocateDevice(2408), SelectionLoader.AllocateDevice(2412), this.namesPosition);
                     }
                     if (StubStream.AllocateDevice(Properties.Borders, (AnchorStyles)SelectionLoader.AllocateDevice(2416))) {
-                        DockingPaneContext.AllocateDevice(graphics, Properties.ct.parentKeywords, this.dr, SelectionLoader.AllocateDevice(2420), this.dr, this.namesPosition);
+                        DockingPaneContext.AllocateDevice(graphics, Properties.borderSettings.Pen, this.dr, SelectionLoader.AllocateDevice(2420), this.dr, this.namesPosition);
                     }
                 }
                 DetachMenu();
@@ -633,7 +633,7 @@ namespace AcrylicWiFiDownloader {
                 ShowXmlFile();
                 padding = Properties.ColorBarConfig.Padding;
                 //Draw color bar.
-                VectorScope.AllocateDevice(graphics, Properties.ColorBarConfig.cq.bp, IconTable.AllocateDevice(ref padding),
+                VectorScope.AllocateDevice(graphics, Properties.ColorBarConfig.cq.Brush, IconTable.AllocateDevice(ref padding),
                     BitmapInvoker.AllocateDevice(ref padding),
                 PackageSettings.AllocateDevice(this) - IconTable.AllocateDevice(ref padding) - DeploymentStream.AllocateDevice(ref padding), Properties.ColorBarConfig.Height);
                 DetachMenu();

@@ -8,29 +8,29 @@ namespace AcrylicWiFiDownloader
     /// </summary>
     internal sealed class StoreService
     {
-        public readonly Pen parentKeywords;
+        public readonly Pen Pen;
 
-        public readonly SolidBrush bp;
+        public readonly SolidBrush Brush;
 
         /// <summary>
-        /// The pen width m defaults to 1. The brush has no width.
+        /// The pen width defaults to 1. The brush has no width.
         /// </summary>
-        public StoreService(Color e, float m = 1f)
+        public StoreService(Color color, float penWidth = 1f)
         {
-            this.parentKeywords = new Pen(e, m);
-            this.bp = new SolidBrush(e);
+            this.Pen = new Pen(color, penWidth);
+            this.Brush = new SolidBrush(color);
         }
 
         /// <summary>
         /// The brush's colour is treated as the current colour for the pair.
         /// </summary>
-        public Color AllocateDevice
+        public Color Color
         {
             get
             {
                 try
                 {
-                    return ContextStream.AllocateDevice(this.bp);
+                    return ContextStream.AllocateDevice(this.Brush);
                 }
                 catch (Exception ex)
                 {
@@ -44,14 +44,14 @@ namespace AcrylicWiFiDownloader
                 {
                     // Setting the same colour again returns early and leaves both pen and brush
                     // untouched.
-                    if (ContextEventArgs.AllocateDevice(ContextStream.AllocateDevice(this.bp), value))
+                    if (ContextEventArgs.AllocateDevice(ContextStream.AllocateDevice(this.Brush), value))
                     {
                         return;
                     }
                     // Pen and brush are updated one after the other. If the brush update throws,
                     // the pen has already changed.
-                    ActivatorResolver.AllocateDevice(this.parentKeywords, value);
-                    OptionsSite.AllocateDevice(this.bp, value);
+                    ActivatorResolver.AllocateDevice(this.Pen, value);
+                    OptionsSite.AllocateDevice(this.Brush, value);
                 }
                 catch (Exception ex)
                 {
