@@ -12,7 +12,7 @@ namespace AcrylicWiFiDownloader
 		[DllImport("user32.dll", EntryPoint = "GetDpiForWindow")]
 		private static extern int GetDpiForWindow(IntPtr handle);
 
-		public static int get_AllocateDevice()
+		public static int GetDpi()
 		{
 			Rectangle rectangle = default(Rectangle);
 			int result;
@@ -32,7 +32,7 @@ namespace AcrylicWiFiDownloader
 			return result;
 		}
 
-		public static float hy(IntPtr handle)
+		public static float GetWindowScaleFactor(IntPtr handle)
 		{
 			float result = 0f;
 			try

@@ -7,7 +7,7 @@ namespace AcrylicWiFiDownloader
 {
     static class ProjectStream
     {
-        public static Action parentKeywords;
+        public static Action ScaleChanged;
 
         static readonly Dictionary<string, float> scaleConstants = EmulatorDictionary.AllocateDevice();
 
@@ -15,7 +15,7 @@ namespace AcrylicWiFiDownloader
         /// Read once when the class is first used; after that only the display-change handler
         /// registered in the static constructor refreshes it.
         /// </summary>
-        static int currentDpi = MenuItemDictionary.get_AllocateDevice();
+        static int currentDpi = MenuItemDictionary.GetDpi();
 
 
 
@@ -29,7 +29,7 @@ namespace AcrylicWiFiDownloader
                 {
                     // The stored DPI is refreshed before listeners are notified, so any listener
                     // that rescales already sees the new value.
-                    currentDpi = MenuItemDictionary.get_AllocateDevice();
+                    currentDpi = MenuItemDictionary.GetDpi();
 
                     RaiseScaleChanged();
                 }
@@ -52,7 +52,7 @@ namespace AcrylicWiFiDownloader
             {
                 // Copying the field to a local means that a listener removed between the null
                 // check and the call cannot cause a null invocation.
-                Action handler = parentKeywords;
+                Action handler = ScaleChanged;
 
                 // With no listener registered, a DPI change only updates the stored value.
                 if (handler == null)
