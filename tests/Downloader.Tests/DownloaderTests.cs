@@ -26,8 +26,6 @@ namespace Downloader.Tests
 
         public DownloaderTests()
         {
-            // xunit's context runs posted events side by side; without one they come in order.
-            SynchronizationContext.SetSynchronizationContext(null);
             Settings.Default["SetupPartUrls"] = new StringCollection { m_Server.Url("a"), m_Server.Url("b"), m_Server.Url("c") };
             m_Server.Parts["a"] = Enumerable.Repeat((byte)1, 70000).ToArray();
             m_Server.Parts["b"] = Enumerable.Repeat((byte)2, 50000).ToArray();
@@ -46,6 +44,16 @@ namespace Downloader.Tests
             };
         }
 
+        /// <summary>
+        /// xunit runs each test under a context that posts events side by side; without one they
+        /// come in order. The constructor runs before that context is set, so it is cleared here.
+        /// </summary>
+        private void StartDownload()
+        {
+            SynchronizationContext.SetSynchronizationContext(null);
+            m_Downloader.StartDownload(m_DestFile);
+        }
+
         private string NextEvent()
         {
             Assert.True(m_Events.TryTake(out string e, Timeout), "no event from the downloader");
@@ -55,7 +63,7 @@ namespace Downloader.Tests
         [Fact]
         public void JoinsThePartsInOrderIntoTheDestination()
         {
-            m_Downloader.StartDownload(m_DestFile);
+            StartDownload();
 
             Assert.Equal("merging", NextEvent());
             Assert.Equal("completed " + m_DestFile, NextEvent());
@@ -72,7 +80,7 @@ namespace Downloader.Tests
         public void CancelStopsTheTransfersAndRemovesTheFolder()
         {
             m_Server.Stall = true;
-            m_Downloader.StartDownload(m_DestFile);
+            StartDownload();
             SpinWait.SpinUntil(() => m_Downloader.TotalBytesReceived > 0, Timeout);
 
             // While the test holds the downloader's lock, the stopped transfers cannot report back.
@@ -97,7 +105,7 @@ namespace Downloader.Tests
         {
             byte[] part = m_Server.Parts["b"];
             m_Server.Parts.TryRemove("b", out _);
-            m_Downloader.StartDownload(m_DestFile);
+            StartDownload();
 
             string error = NextEvent();
             Assert.StartsWith("error ", error);
@@ -106,7 +114,7 @@ namespace Downloader.Tests
             Assert.False(Directory.Exists(m_DestFile + ".parts"));
 
             m_Server.Parts["b"] = part;
-            m_Downloader.StartDownload(m_DestFile);
+            StartDownload();
             Assert.Equal("merging", NextEvent());
             Assert.Equal("completed " + m_DestFile, NextEvent());
             Assert.Equal(70000 + 50000 + 3, new FileInfo(m_DestFile).Length);
@@ -119,7 +127,7 @@ namespace Downloader.Tests
             Directory.CreateDirectory(m_DestFile);
             try
             {
-                m_Downloader.StartDownload(m_DestFile);
+                StartDownload();
 
                 Assert.Equal("merging", NextEvent());
                 Assert.StartsWith("error ", NextEvent());
